@@ -62,8 +62,7 @@ public partial class ResourceManeger : MonoBehaviour {
 		VaultTextureImage[43] = Resources.Load("Target/3_Ancient-symbol") as Texture;
 		VaultTextureImage[44] = Resources.Load("Target/4_anklet") as Texture;
 		VaultTextureImage[45] = Resources.Load("Target/4_Golden_Bricks") as Texture;
-		// This path also loads into slot 128, so the same picture shows in two vault slots.
-		VaultTextureImage[46] = Resources.Load("Target/7_mask") as Texture;
+		VaultTextureImage[46] = Resources.Load("Target/7_mask2") as Texture;
 		VaultTextureImage[47] = Resources.Load("Target/6_Aries") as Texture;
 		VaultTextureImage[48] = Resources.Load("Target/6_Sagittarius") as Texture;
 		VaultTextureImage[49] = Resources.Load("Target/7_rubic's-cube") as Texture;

@@ -1761,7 +1761,7 @@ public class VaultScript : MonoBehaviour {
 		}
 		else if(txtimg == 16)
 		{
-			name[txtimg] = "HARP DISK";
+			name[txtimg] = "HARD DISK";
 			if(PlayerPrefs.GetInt("Normal_Level_17") != 0)
 			{
 				txtcount++;
@@ -2025,11 +2025,11 @@ public class VaultScript : MonoBehaviour {
 			{
 				txtcount++;
 			}
-			if(PlayerPrefs.GetInt("Challenger_Level_99") != 0)
+			if(PlayerPrefs.GetInt("Challenger_Level_100") != 0)
 			{
 				txtcount++;
 			}
-			if(PlayerPrefs.GetInt("Survival_Level_64") != 0)
+			if(PlayerPrefs.GetInt("Survival_Level_65") != 0)
 			{
 				txtcount++;
 			}
@@ -2249,11 +2249,11 @@ public class VaultScript : MonoBehaviour {
 			{
 				txtcount++;
 			}
-			if(PlayerPrefs.GetInt("Challenger_Level_6") != 0)
+			if(PlayerPrefs.GetInt("Challenger_Level_17") != 0)
 			{
 				txtcount++;
 			}
-			if(PlayerPrefs.GetInt("Survival_Level_9") != 0)
+			if(PlayerPrefs.GetInt("Survival_Level_53") != 0)
 			{
 				txtcount++;
 			}
@@ -3001,7 +3001,7 @@ public class VaultScript : MonoBehaviour {
 		}
 		else if(txtimg == 93)
 		{
-				name[txtimg] = "TEMPLE\n\nARTIFACT";
+				name[txtimg] = "INVISIBLE\n\nSPECS";
 			if(PlayerPrefs.GetInt("Normal_Level_94") != 0)
 			{
 				txtcount++;
