@@ -29,7 +29,7 @@ public static class Program
 		output = writer;
 		Engine.Reset();
 		Engine.Out = writer;
-		Engine.SceneTable = Scenes.Build;
+		Engine.SceneTable = Scenes.Table;
 		Engine.Start(args.Length > 0 ? args[0] : Scenes.First);
 		if (Engine.SceneName == null)
 		{

@@ -1,5 +1,7 @@
 // The scene table: the one place that says which scripts each scene holds, as the editor's scenes
 // and Build Settings would.
+using System;
+using System.Collections.Generic;
 using UnityEngine;
 
 public static class Scenes
@@ -7,60 +9,42 @@ public static class Scenes
 	/// <summary>The first scene of the build: the engine's persistent object, which loads MainScene.</summary>
 	public const string First = "StartScene";
 
-	public static bool Build(string name)
+	public static readonly Dictionary<string, Action> Table = new Dictionary<string, Action>
 	{
-		switch (name)
-		{
-		case First:
-			GameObject camera = new GameObject("Camera");
-			camera.AddComponent<AudioSource>();
-			camera.AddComponent<JalvonixEngineData>();
-			camera.AddComponent<BroadCast>();
-			camera.AddComponent<UpgradeVersion>();
-			camera.AddComponent<CrossPromAds>();
-			return true;
-		case "MainScene":
-			GameObject menu = new GameObject("MainPage");
-			menu.AddComponent<AudioSource>();
-			menu.AddComponent<MainPageScript>();
-			menu.AddComponent<TestingModule>().enabled = false;
-			return true;
-		case "LevelModeScene": return One<LevelModeScript>(name);
-		case "LevelSelectionScene": return One<LevelSelectionScript>(name);
-		case "PowerScene": return One<PowerScript>(name);
-		case "PowerHelpScene": return One<PowerHelpScript>(name);
-		case "GameControlScene": return One<GameControlScript>(name);
+		[First] = () => Holding("Camera", typeof(JalvonixEngineData), typeof(BroadCast), typeof(UpgradeVersion), typeof(CrossPromAds)),
+		// TestingModule waits, disabled, on the menu's object until the menu hands over to it.
+		["MainScene"] = () => Holding("MainPage", typeof(MainPageScript), typeof(TestingModule)).GetComponent<TestingModule>().enabled = false,
+		["LevelModeScene"] = () => Holding("LevelModeScene", typeof(LevelModeScript)),
+		["LevelSelectionScene"] = () => Holding("LevelSelectionScene", typeof(LevelSelectionScript)),
+		["PowerScene"] = () => Holding("PowerScene", typeof(PowerScript)),
+		["PowerHelpScene"] = () => Holding("PowerHelpScene", typeof(PowerHelpScript)),
+		["GameControlScene"] = () => Holding("GameControlScene", typeof(GameControlScript)),
 #if GAMEPLAY
-		case "LevelStartAnimation": return One<Level_Start_Animation>(name);
+		["LevelStartAnimation"] = () => Holding("LevelStartAnimation", typeof(Level_Start_Animation)),
+		["GamePage"] = () => Holding("GamePage", typeof(GamePageScript)),
+		["GameComplete"] = () => Holding("GameComplete", typeof(GameCompleteScript)),
 #endif
-#if GAMEPLAY
-		case "GamePage": return One<GamePageScript>(name);
-#endif
-#if GAMEPLAY
-		case "GameComplete": return One<GameCompleteScript>(name);
-#endif
-		case "VaultScene": return One<VaultScript>(name);
-		case "SoundCreditsScene": return One<SoundCreditsScript>(name);
-		case "AboutCompanyScene": return One<ACompanyScript>(name);
-		case "AboutProductScene": return One<AProductScript>(name);
-		case "ExitScene": return One<BlankPage>(name);
+		["VaultScene"] = () => Holding("VaultScene", typeof(VaultScript)),
+		["IAPScene"] = () => Holding("IAPScene", typeof(IAPScript), typeof(GoogleIABEventListener)),
+		// Scenes only the main menu opens.
+		["SoundCreditsScene"] = () => Holding("SoundCreditsScene", typeof(SoundCreditsScript)),
+		["AboutCompanyScene"] = () => Holding("AboutCompanyScene", typeof(ACompanyScript)),
+		["AboutProductScene"] = () => Holding("AboutProductScene", typeof(AProductScript)),
+		["ExitScene"] = () => Holding("ExitScene", typeof(BlankPage)),
 		// Developer scenes: no code loads them; the player starts them by name.
-		case "help_script": return One<help_script>(name);
+		["help_script"] = () => Holding("help_script", typeof(help_script)),
 #if GAMEPLAY
-		case "test_Pause": return One<test_Pause>(name);
+		["test_Pause"] = () => Holding("test_Pause", typeof(test_Pause)),
 #endif
-		case "IABUIManager":
-			One<IABUIManager>(name).gameObject.AddComponent<GoogleIABEventListener>();
-			return true;
-		}
-		return false;
-	}
+		["IABUIManager"] = () => Holding("IABUIManager", typeof(IABUIManager), typeof(GoogleIABEventListener)),
+	};
 
-	// A scene object holding the script and, as every screen has, an AudioSource for its sounds.
-	static T One<T>(string scene) where T : Component
+	// A scene object holding an AudioSource for its sounds, as every screen has, and the scripts.
+	static GameObject Holding(string name, params Type[] scripts)
 	{
-		GameObject go = new GameObject(scene);
+		GameObject go = new GameObject(name);
 		go.AddComponent<AudioSource>();
-		return go.AddComponent<T>();
+		foreach (Type script in scripts) go.AddComponent(script);
+		return go;
 	}
 }

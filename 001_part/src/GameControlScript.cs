@@ -52,6 +52,29 @@ public class GameControlScript : MonoBehaviour
 	}
 	void Update ()
 	{
+        // Back navigation is only allowed when BackCount is 0, the same case in which Update loads
+        // LevelStartAnimation. Read here, once a frame: OnGUI runs several times a frame, and a
+        // second pass would see HidePowerScene already 3 and load LevelSelectionScene instead.
+        if (MainPageScript.BackCount == 0 && Input.GetKeyDown(KeyCode.Escape))
+        {
+            if (MainPageScript.Sound == 1)
+            {
+                audio.PlayOneShot(btnClick);
+            }
+
+            // HidePowerScene 2 sends the player back through PowerScene once; setting it to 3
+            // before loading changes that value for the next visit.
+            if (MainPageScript.HidePowerScene == 2)
+            {
+                MainPageScript.HidePowerScene = 3;
+                Application.LoadLevel("PowerScene");
+            }
+            else
+            {
+                Application.LoadLevel("LevelSelectionScene");
+            }
+        }
+
         if (loadnewscene)
         {
             // The step is 500 screen pixels per second, not layout units, so the close takes
@@ -83,28 +106,6 @@ public class GameControlScript : MonoBehaviour
 	{
         // Single touch keeps two fingers from pressing two layout buttons in the same pass.
         Input.multiTouchEnabled = false;
-
-        // Back navigation is only allowed when BackCount is 0, the same case in which Update loads
-        // LevelStartAnimation.
-        if (MainPageScript.BackCount == 0 && Input.GetKeyDown(KeyCode.Escape))
-        {
-            if (MainPageScript.Sound == 1)
-            {
-                audio.PlayOneShot(btnClick);
-            }
-
-            // HidePowerScene 2 sends the player back through PowerScene once; setting it to 3
-            // before loading changes that value for the next visit.
-            if (MainPageScript.HidePowerScene == 2)
-            {
-                MainPageScript.HidePowerScene = 3;
-                Application.LoadLevel("PowerScene");
-            }
-            else
-            {
-                Application.LoadLevel("LevelSelectionScene");
-            }
-        }
 
         if (loadnewscene)
         {

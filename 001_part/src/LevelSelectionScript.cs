@@ -129,6 +129,9 @@ public class LevelSelectionScript : MonoBehaviour {
         // reference units apart.
         SSecondRect = new Rect((Screen.width * 0f / 480f), (Screen.height * 50f / 800f), (Screen.width * 4000f / 480f), (Screen.height * 0f / 800f));
         scrollPos = new Vector2(0, 0);
+        // totallevels is read first, because InitalizeLevelArray seeds the first Challenger or
+        // Survival level from it.
+        Calculation_levels_Unlock();
         InitalizeLevelArray();
         ResourceManeger.LoadLevelPageResources();
 

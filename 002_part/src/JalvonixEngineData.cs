@@ -442,9 +442,24 @@ public class JalvonixEngineData : MonoBehaviour
         w_chkMaster.Dispose();
     }
 
+    // The products whose files restore a purchase; GrantInApp holds what each one grants.
+    public static readonly int[] InAppIds = { 0, 1, 2, 3, 4, 5, 6, 7, 8, 9, 100, 101, 102, 103, 104, 105, 106, 107, 108 };
+
     void ReadInAppState()
     {
-        if (System.IO.File.Exists(Application.persistentDataPath + "/ID0.txt"))
+        foreach (int id in InAppIds)
+        {
+            if (System.IO.File.Exists(Application.persistentDataPath + "/ID" + id + ".txt"))
+            {
+                GrantInApp(id);
+            }
+        }
+    }
+
+    // What one product grants: the restore above and the store's purchase both use it.
+    public static void GrantInApp(int id)
+    {
+        if (id == 0)
         {
 
             PlayerPrefs.SetInt("id0", 1);
@@ -457,92 +472,92 @@ public class JalvonixEngineData : MonoBehaviour
             PlayerPrefs.SetInt("idun_Skpr", 9000);
             PlayerPrefs.SetString("productId0", "RemoveAds");
         }
-        if (System.IO.File.Exists(Application.persistentDataPath + "/ID1.txt"))
+        if (id == 1)
         {
             PlayerPrefs.SetInt("id_Normal", 150);
             PlayerPrefs.SetString("productId0", "RemoveAds");
         }
-        if (System.IO.File.Exists(Application.persistentDataPath + "/ID2.txt"))
+        if (id == 2)
         {
             PlayerPrefs.SetInt("id_Challenger", 150);
             PlayerPrefs.SetString("productId0", "RemoveAds");
         }
-        if (System.IO.File.Exists(Application.persistentDataPath + "/ID3.txt"))
+        if (id == 3)
         {
             PlayerPrefs.SetInt("id_Survival", 150);
             PlayerPrefs.SetString("productId0", "RemoveAds");
         }
-        if (System.IO.File.Exists(Application.persistentDataPath + "/ID4.txt"))
+        if (id == 4)
         {
             PlayerPrefs.SetInt("id10_Shield", 10);
             PlayerPrefs.SetString("productId0", "RemoveAds");
         }
-        if (System.IO.File.Exists(Application.persistentDataPath + "/ID5.txt"))
+        if (id == 5)
         {
             PlayerPrefs.SetInt("id25_Shield", 25);
             PlayerPrefs.SetString("productId0", "RemoveAds");
         }
-        if (System.IO.File.Exists(Application.persistentDataPath + "/ID6.txt"))
+        if (id == 6)
         {
             PlayerPrefs.SetInt("id50_Shield", 50);
             PlayerPrefs.SetString("productId0", "RemoveAds");
         }
-        if (System.IO.File.Exists(Application.persistentDataPath + "/ID7.txt"))
+        if (id == 7)
         {
             PlayerPrefs.SetInt("idun_Shield", 9000);
             PlayerPrefs.SetString("productId0", "RemoveAds");
         }
-        if (System.IO.File.Exists(Application.persistentDataPath + "/ID8.txt"))
+        if (id == 8)
         {
             PlayerPrefs.SetInt("id10_Chkpts", 10);
             PlayerPrefs.SetString("productId0", "RemoveAds");
         }
-        if (System.IO.File.Exists(Application.persistentDataPath + "/ID9.txt"))
+        if (id == 9)
         {
             PlayerPrefs.SetInt("id25_Chkpts", 25);
             PlayerPrefs.SetString("productId0", "RemoveAds");
         }
-        if (System.IO.File.Exists(Application.persistentDataPath + "/ID100.txt"))
+        if (id == 100)
         {
             PlayerPrefs.SetInt("id50_Chkpts", 50);
             PlayerPrefs.SetString("productId0", "RemoveAds");
         }
-        if (System.IO.File.Exists(Application.persistentDataPath + "/ID101.txt"))
+        if (id == 101)
         {
             PlayerPrefs.SetInt("idun_Chkpts", 9000);
             PlayerPrefs.SetString("productId0", "RemoveAds");
         }
-        if (System.IO.File.Exists(Application.persistentDataPath + "/ID102.txt"))
+        if (id == 102)
         {
             PlayerPrefs.SetInt("id10_Timer", 10);
             PlayerPrefs.SetString("productId0", "RemoveAds");
         }
-        if (System.IO.File.Exists(Application.persistentDataPath + "/ID103.txt"))
+        if (id == 103)
         {
             PlayerPrefs.SetInt("id25_Timer", 25);
             PlayerPrefs.SetString("productId0", "RemoveAds");
         }
-        if (System.IO.File.Exists(Application.persistentDataPath + "/ID104.txt"))
+        if (id == 104)
         {
             PlayerPrefs.SetInt("id50_Timer", 50);
             PlayerPrefs.SetString("productId0", "RemoveAds");
         }
-        if (System.IO.File.Exists(Application.persistentDataPath + "/ID105.txt"))
+        if (id == 105)
         {
             PlayerPrefs.SetInt("idun_Timer", 9000);
             PlayerPrefs.SetString("productId0", "RemoveAds");
         }
-        if (System.IO.File.Exists(Application.persistentDataPath + "/ID106.txt"))
+        if (id == 106)
         {
             PlayerPrefs.SetInt("id15_Skpr", 15);
             PlayerPrefs.SetString("productId0", "RemoveAds");
         }
-        if (System.IO.File.Exists(Application.persistentDataPath + "/ID107.txt"))
+        if (id == 107)
         {
             PlayerPrefs.SetInt("id50_Skpr", 50);
             PlayerPrefs.SetString("productId0", "RemoveAds");
         }
-        if (System.IO.File.Exists(Application.persistentDataPath + "/ID108.txt"))
+        if (id == 108)
         {
             PlayerPrefs.SetInt("idun_Skpr", 9000);
             PlayerPrefs.SetString("productId0", "RemoveAds");

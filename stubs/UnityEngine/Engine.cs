@@ -12,8 +12,8 @@ namespace UnityEngine
 	{
 		public const float FrameTime = 1f / 30f;
 
-		/// <summary>Builds the named scene's objects; false when the name is not in the table.</summary>
-		public static Func<string, bool> SceneTable;
+		/// <summary>The host's scenes: each builds its objects.</summary>
+		public static IDictionary<string, Action> SceneTable = new Dictionary<string, Action>();
 		public static TextWriter Out = Console.Out;
 		public static readonly List<string> Effects = new List<string>();
 		public static readonly List<string> Errors = new List<string>();
@@ -52,14 +52,15 @@ namespace UnityEngine
 
 		static void Load(string name)
 		{
-			foreach (GameObject go in objects.ToArray())
-				if (!go.kept) Destroy(go);
-			GUI.ResetInput();
-			if (SceneTable == null || !SceneTable(name))
+			if (!SceneTable.TryGetValue(name, out Action build))
 			{
 				Debug.LogError("Level '" + name + "' couldn't be loaded because it is not in the scene table");
 				return;
 			}
+			foreach (GameObject go in objects.ToArray())
+				if (!go.kept) Destroy(go);
+			GUI.ResetInput();
+			build();
 			SceneName = name;
 			Effect("scene " + name);
 		}

@@ -39,6 +39,8 @@ namespace UnityEngine
 
 		public T AddComponent<T>() where T : Component { return (T)Engine.Attach(this, typeof(T)); }
 
+		public Component AddComponent(Type componentType) { return Engine.Attach(this, componentType); }
+
 		public T GetComponent<T>() where T : Component
 		{
 			foreach (Component c in components) if (c is T t) return t;

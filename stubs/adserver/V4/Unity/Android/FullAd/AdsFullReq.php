@@ -1,0 +1,1 @@
+<Ads><Decodestatus>0</Decodestatus><Src>http://adserver.example/img/ad.png</Src><Beacon>NA</Beacon><Link>http://adserver.example/click</Link><Id>7</Id><Counter>0</Counter><Times>0</Times><Level>0</Level><Leveltime>0</Leveltime><Mcid>NA</Mcid></Ads>
