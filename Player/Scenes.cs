@@ -19,11 +19,9 @@ public static class Scenes
 		["PowerScene"] = () => Holding("PowerScene", typeof(PowerScript)),
 		["PowerHelpScene"] = () => Holding("PowerHelpScene", typeof(PowerHelpScript)),
 		["GameControlScene"] = () => Holding("GameControlScene", typeof(GameControlScript)),
-#if GAMEPLAY
 		["LevelStartAnimation"] = () => Holding("LevelStartAnimation", typeof(Level_Start_Animation)),
 		["GamePage"] = () => Holding("GamePage", typeof(GamePageScript)),
 		["GameComplete"] = () => Holding("GameComplete", typeof(GameCompleteScript)),
-#endif
 		["VaultScene"] = () => Holding("VaultScene", typeof(VaultScript)),
 		["IAPScene"] = () => Holding("IAPScene", typeof(IAPScript), typeof(GoogleIABEventListener)),
 		// Scenes only the main menu opens.
@@ -33,9 +31,7 @@ public static class Scenes
 		["ExitScene"] = () => Holding("ExitScene", typeof(BlankPage)),
 		// Developer scenes: no code loads them; the player starts them by name.
 		["help_script"] = () => Holding("help_script", typeof(help_script)),
-#if GAMEPLAY
 		["test_Pause"] = () => Holding("test_Pause", typeof(test_Pause)),
-#endif
 		["IABUIManager"] = () => Holding("IABUIManager", typeof(IABUIManager), typeof(GoogleIABEventListener)),
 	};
 
