@@ -11,6 +11,8 @@ public class AdEngineTests
 	public const string ModePlay = "tap 238 266", Normal = "tap 80 45", Challenger = "tap 220 45", Level1 = "tap 65 190";
 	public const string RemoveAds = "tap 75 95", SkipAd = "tap 408 95", AdImage = "tap 240 500", Ad = "Full ads/background-bg";
 	public const string Broadcast = "Broadcast/Portrait/bg", Strip = "CPAds/more_app_background";
+	// The big button of each AllPrompts prompt.
+	public const string PromptButton = "tap 240 430";
 
 	/// <summary>A copy of stubs/adserver with changes: "path" leaves that file out, "path=text" writes
 	/// it, "&lt;tag&gt;value" sets that element in whichever answer has it.</summary>
@@ -188,18 +190,15 @@ public class AdEngineTests
 		if (download != null) Assert.Contains(download, printed); else Assert.DoesNotContain("download", printed);
 	}
 
-	[Theory(Skip = "gameplay")]
+	[Theory]
 	[InlineData("<reviewprompt>1", "url http://adserver.example/review", "RevpromptnotShow")]
 	[InlineData("<downloadappprompt>1", "url http://adserver.example/more", "MorepromptnotShow")]
 	[InlineData("<buyappprompt>1", "scene IAPScene", "BuyPromptNotShow")]
 	public void PromptAfterAWonLevelOnItsLaunch(string change, string effect, string notShow)
 	{
-		using Session s = Online(Server("<broadcastdata>NA", change));
-		s.Set("GamePageScript.CaptureTarget", true);
-		s.Call("UnityEngine.Application.LoadLevel", "GameComplete");
-		s.Type("wait 1");
+		using Session s = LevelSelectionTests.Won(Online(Server("<broadcastdata>NA", change)));
 		Assert.Contains("Prompts/Promptother", s.Screen());
-		Assert.Contains(effect, s.Type("tap 240 430", "wait 1"));
+		Assert.Contains(effect, s.Type(PromptButton, "wait 1"));
 		Assert.Equal(1, s.PrefInt(notShow));
 	}
 

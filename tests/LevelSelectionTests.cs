@@ -9,6 +9,10 @@ public class LevelSelectionTests
 	public const string Tile1Locked = "texture 20 175 92 28 LevelImages/Locked";
 	// PowerScript's Next; GameControlScript's Middle, Right and Left layouts.
 	const string Next = "tap 420 770", Middle = "tap 422 281", Right = "tap 57 498", Left = "tap 422 706";
+	// The middle layout's Down pad (ControlButtonScript), held from a level's start: on level 1
+	// until the target is stolen (177 frames); on level 2 into the first wall, then the death plays.
+	const string Down = "hold 243 748";
+	public const string Steal = Down + " 6.2", Die = Down + " 2";
 
 	/// <summary>The mode screen's Play: level selection, reached as a player reaches it.</summary>
 	public static Session Levels(params (string key, object value)[] prefs)
@@ -16,6 +20,35 @@ public class LevelSelectionTests
 		Session s = LevelModeTests.Modes(prefs);
 		s.Type(LevelModeTests.Play, "wait 1");
 		Assert.Equal("LevelSelectionScene", s.Scene);
+		return s;
+	}
+
+	/// <summary>From the main menu to the level picked by these taps on level selection, as a player
+	/// goes: the mode screen, the pick, the power screen's Next, the middle pad layout and the intro.</summary>
+	public static Session Play(Session s, params string[] pick)
+	{
+		s.Type(MainMenuTests.Play, LevelModeTests.Play, "wait 1");
+		s.Type(pick);
+		s.Type("wait 1", Next, Middle, "wait 6");
+		Assert.Equal("GamePage", s.Scene);
+		return s;
+	}
+
+	/// <summary>The result screen after level 1 is won by holding Down from its start.</summary>
+	public static Session Won(Session s)
+	{
+		Play(s, Tile1).Type(Steal);
+		Assert.Equal("GameComplete", s.Scene);
+		return s;
+	}
+
+	/// <summary>The result screen after level 2 (unlocked beforehand) is lost by holding Down into its first wall.</summary>
+	public static Session Lost()
+	{
+		Session s = new Session();
+		s.SetPref("Normal_Level", 2);
+		Play(MainMenuTests.Menu(s), Tile2).Type(Die, "wait 4");
+		Assert.Equal("GameComplete", s.Scene);
 		return s;
 	}
 
@@ -139,7 +172,7 @@ public class LevelSelectionTests
 		Assert.Equal(scene, s.Scene);
 	}
 
-	[Fact(Skip = "gameplay")]
+	[Fact]
 	public void ControlLayoutGoesOnToTheLevelIntro()
 	{
 		using Session s = Levels();
@@ -165,12 +198,14 @@ public class LevelSelectionTests
 		Assert.Equal("PowerScene", next.Scene);
 	}
 
-	[Fact(Skip = "gameplay")]
+	// Once a layout is chosen, a pick goes straight to the intro: here after leaving level 1 by
+	// the pause (Escape) and Escape again.
+	[Fact]
 	public void PickAfterPowerAndControlsGoesStraightToTheLevelIntro()
 	{
-		using Session s = Levels();
-		s.Type(Tile1, "wait 1", Back);
-		s.Set("LevelSelectionScript.isControlHide", true);
+		using Session s = Play(MainMenuTests.Menu(), Tile1);
+		s.Type("key escape", "wait 2", "key escape", "wait 1");
+		Assert.Equal("LevelSelectionScene", s.Scene);
 		s.Type(Tile1, "wait 1");
 		Assert.Equal("LevelStartAnimation", s.Scene);
 	}

@@ -10,6 +10,8 @@ public class StoreTests
 	// Rect centres of IAPScript: tabs, Buy, the message's OK, the cross and Back.
 	const string Pro = "tap 240 145", Modes = "tap 127 220", Powers = "tap 352 220", Buy = "tap 240 700";
 	const string Ok = "tap 240 515", Cross = "tap 445 50", Back = "tap 60 770";
+	// GameCompleteScript's store button.
+	const string ResultStore = "tap 134 90";
 	static string Mode(int i) { return $"tap {90 + 150 * i} 365"; }
 	static string Power(int i) { return $"tap {70 + 110 * i} 365"; }
 	static string Pack(int i) { return $"tap {77 + 105 * i} 700"; }
@@ -19,10 +21,12 @@ public class StoreTests
 		"id10_Shield", "id25_Shield", "id50_Shield", "idun_Shield", "id10_Chkpts", "id25_Chkpts", "id50_Chkpts", "idun_Chkpts",
 		"id10_Timer", "id25_Timer", "id50_Timer", "idun_Timer", "id15_Skpr", "id50_Skpr", "idun_Skpr", "productId0" };
 
-	/// <summary>The main menu, then the store as the wait timer's Buy opens it (its flag, read by the engine's Update).</summary>
-	static Session Store(bool paid = false)
+	/// <summary>The main menu, then the store as the wait timer's Buy opens it (its flag, read by the engine's Update); prefs are set before the start.</summary>
+	static Session Store(bool paid = false, params (string key, object value)[] prefs)
 	{
-		Session s = MainMenuTests.Menu();
+		Session s = new Session();
+		foreach (var (key, value) in prefs) s.SetPref(key, value);
+		MainMenuTests.Menu(s);
 		s.Set("GoogleIAB.testAnswersPaid", paid);
 		s.Set("JalvonixEngineData.waitBool", true);
 		s.Type("wait 1");
@@ -60,85 +64,67 @@ public class StoreTests
 	}
 
 	[Theory]
-	[InlineData(Cross, 0, "MainScene")]
-	[InlineData(Back, 0, "MainScene")]
-	[InlineData(Cross, 1, "GameComplete", Skip = "gameplay: GameComplete is out of the build")]
-	public void CloseReturnsWhereTheStoreWasOpened(string close, int backCount, string scene)
+	[InlineData(Cross)]
+	[InlineData(Back)]
+	public void CloseReturnsToTheMainMenuWhenOpenedElsewhere(string close)
 	{
 		using Session s = Store();
-		s.Set("MainPageScript.BackCount", backCount);
 		s.Type(close, "wait 1");
-		Assert.Equal(scene, s.Scene);
+		Assert.Equal("MainScene", s.Scene);
 	}
 
-	[Fact(Skip = "gameplay: GameComplete is out of the build")]
-	public void ResultScreenStoreButtonOpensTheStoreAndEscapeReturns()
+	// GameCompleteScript.New_Buttons: the pulsing store button, here after level 2 is lost.
+	[Theory]
+	[InlineData("key escape")]
+	[InlineData(Cross)]
+	public void ResultScreenStoreButtonOpensTheStoreWhoseCloseReturnsThere(string close)
 	{
-		using Session s = MainMenuTests.Menu();
-		s.Set("GamePageScript.CaptureTarget", true);
-		s.Call("UnityEngine.Application.LoadLevel", "GameComplete");
-		s.Type("wait 3", "tap 134 90", "wait 2");
+		using Session s = LevelSelectionTests.Lost();
+		s.Type(ResultStore, "wait 2");
 		Assert.Equal("IAPScene", s.Scene);
-		s.Type("key escape", "wait 1");
+		s.Type(close, "wait 1");
 		Assert.Equal("GameComplete", s.Scene);
 	}
 
-	[Fact(Skip = "gameplay: GameComplete is out of the build")]
-	public void ResultScreenBuyPromptOpensTheStore()
+	// The buy prompt (AllPrompts.Buy_ongui) shows after a won level on the launch the server
+	// names; its big button opens the store, which closes to the main menu.
+	[Fact]
+	public void ResultScreenBuyPromptOpensTheStoreWhoseCloseGoesToTheMainMenu()
 	{
-		using Session s = MainMenuTests.Menu();
-		s.SetPref("ShowPromptOnce", 1);
-		s.Set("GamePageScript.CaptureTarget", true);
-		s.Call("UnityEngine.Application.LoadLevel", "GameComplete");
-		s.Type("wait 3", "tap 240 430", "wait 1");
+		using Session s = LevelSelectionTests.Won(AdEngineTests.Online(AdEngineTests.Server("<broadcastdata>NA", "<buyappprompt>1")));
+		Assert.Contains("Prompts/Buy-App-Header", s.Screen());
+		s.Type(AdEngineTests.PromptButton, "wait 1");
 		Assert.Equal("IAPScene", s.Scene);
+		s.Type("key escape", "wait 1");
+		Assert.Equal("MainScene", s.Scene);
 	}
 
-	[Fact]
-	public void PaidNormalLevelsSetTheUnlockPast25()
+	// GamePageScript.7.cs raises Normal_Level past 25 only with id_Normal 150: a win on level 36
+	// (page 2; its column is clear, so holding Down wins it) unlocks 37 only when bought.
+	[Theory]
+	[InlineData(true, "\"Purchase successful\"", 37)]
+	[InlineData(false, "\"Purchase failed\"", 36)]
+	public void NormalLevelsBoughtLetAWinPast25UnlockTheNext(bool paid, string message, int unlocked)
 	{
-		using Session s = Store(paid: true);
+		using Session s = Store(paid, ("Normal_Level", 36));
 		s.Type(Modes, Mode(0), Buy);
-		Assert.Contains("\"Purchase successful\"", s.Screen());
-		// GamePageScript.7.cs raises Normal_Level past 25 only with id_Normal 150.
-		Assert.Equal(150, s.PrefInt("id_Normal"));
+		Assert.Contains(message, s.Screen());
+		s.Type(Ok, "key escape", "wait 1");
+		LevelSelectionTests.Play(s, "tap 147 728", "tap 413 550").Type(LevelSelectionTests.Steal);
+		Assert.Equal("GameComplete", s.Scene);
+		Assert.Equal(unlocked, s.PrefInt("Normal_Level"));
 	}
 
-	[Fact(Skip = "gameplay: the level is out of the build")]
-	public void PaidNormalLevelsLetLevel25UnlockLevel26()
-	{
-		using Session s = Store(paid: true);
-		s.Type(Modes, Mode(0), Buy, Ok);
-		s.SetPref("CurrentLevelMode", 1);
-		s.SetPref("Normal_Level", 25);
-		s.Set("LevelSelectionScript.playedLevel", 25);
-		s.Call("UnityEngine.Application.LoadLevel", "GamePage");
-		s.Type("wait 1");
-		s.Set("GamePageScript.CaptureTarget", true);
-		s.Type("wait 3");
-		Assert.Equal(26, s.PrefInt("Normal_Level"));
-	}
-
+	// A bought pack is held in its pref; GamePageScript.Start adds it to Shield and clears it.
 	[Fact]
-	public void PaidShieldPackIsHeldForTheNextLevel()
-	{
-		using Session s = Store(paid: true);
-		s.Type(Powers, Power(0), Pack(0));
-		Assert.Contains("IAP/ShMsg", s.Screen());
-		// GamePageScript.Start adds a held pack to Shield and clears it.
-		Assert.Equal(10, s.PrefInt("id10_Shield"));
-	}
-
-	[Fact(Skip = "gameplay: the level is out of the build")]
 	public void PaidShieldPackRaisesTheShieldCountOnTheNextLevel()
 	{
-		using Session s = Store(paid: true);
-		s.Type(Powers, Power(0), Pack(0), Ok);
-		s.SetPref("Shield", 5);
-		s.SetPref("CurrentLevelMode", 1);
-		s.Set("LevelSelectionScript.playedLevel", 1);
-		s.Call("UnityEngine.Application.LoadLevel", "GamePage");
-		s.Type("wait 1");
+		using Session s = Store(true, ("Shield", 5));
+		s.Type(Powers, Power(0), Pack(0));
+		Assert.Contains("IAP/ShMsg", s.Screen());
+		Assert.Equal(10, s.PrefInt("id10_Shield"));
+		s.Type(Ok, "key escape", "wait 1");
+		LevelSelectionTests.Play(s, LevelSelectionTests.Tile1);
 		Assert.Equal(15, s.PrefInt("Shield"));
 		Assert.Equal(0, s.PrefInt("id10_Shield"));
 	}

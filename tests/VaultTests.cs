@@ -65,14 +65,16 @@ public class VaultTests
 		Assert.Equal("MainScene", s.Scene);
 	}
 
-	[Theory(Skip = "gameplay")]
+	// Winning level 1 opens the vault from the result screen once (GameCompleteScript.Update_New).
+	[Theory]
 	[InlineData(Back)]
 	[InlineData("key escape")]
 	public void BackAndEscapeReturnToTheResultScreenThatOpenedIt(string back)
 	{
-		using Session s = Vault();
-		s.Set("MainPageScript.CompleteBtnBack", true);
-		s.Type(Ok, back);
+		using Session s = LevelSelectionTests.Won(MainMenuTests.Menu());
+		s.Type("wait 4");
+		Assert.Equal("VaultScene", s.Scene);
+		s.Type(Ok, back, "wait 1");
 		Assert.Equal("GameComplete", s.Scene);
 	}
 
