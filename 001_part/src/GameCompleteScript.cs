@@ -218,7 +218,7 @@ public class GameCompleteScript : MonoBehaviour {
 		Start_New();
 		
 		width=Screen.width*96/480f;
-		height= Screen.height*104/480f;
+		height= Screen.height*104/800f;
 		GradeName= new string[3];
 		GradeName[0]="Novice";
 		GradeName[1]="Expert";

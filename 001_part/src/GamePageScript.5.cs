@@ -143,7 +143,7 @@ public partial class GamePageScript : MonoBehaviour {
 		{
 			if(OrangeTimerClick)
 			{
-				OrangeTimerClick = false;
+				RedTimerClick = false;
 				OrangeTimerClick = false;
 				AllTimerClick = true;
 				if(MainPageScript.Sound == 1)
@@ -181,7 +181,7 @@ public partial class GamePageScript : MonoBehaviour {
 			{
 				if(OrangeTimerClick)
 				{
-				 	OrangeTimerClick = false;
+				 	RedTimerClick = false;
 					OrangeTimerClick = false;
 					AllTimerClick = true;
 					if(MainPageScript.Sound == 1)
