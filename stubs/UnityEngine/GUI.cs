@@ -269,7 +269,5 @@ namespace UnityEngine
 		}
 
 		public static bool Button(string text, params GUILayoutOption[] options) { return GUI.Button(Next(), text); }
-
-		public static void Label(string text, params GUILayoutOption[] options) { GUI.Label(Next(), text); }
 	}
 }

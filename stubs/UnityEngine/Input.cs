@@ -12,7 +12,6 @@ namespace UnityEngine
 	{
 		public TouchPhase phase { get; internal set; }
 		public Vector2 deltaPosition { get; internal set; }
-		public Vector2 position { get; internal set; }
 	}
 
 	internal enum EventType { MouseDown, MouseUp, MouseDrag, KeyDown, Repaint, Layout }
@@ -56,7 +55,7 @@ namespace UnityEngine
 			TouchPhase phase = !wasDown ? TouchPhase.Began : !down ? TouchPhase.Ended
 				: pointer.x != last.x || pointer.y != last.y ? TouchPhase.Moved : TouchPhase.Stationary;
 			Vector2 delta = wasDown ? new Vector2(pointer.x - last.x, last.y - pointer.y) : Vector2.zero;
-			return new Touch { phase = phase, deltaPosition = delta, position = new Vector2(pointer.x, Screen.height - pointer.y) };
+			return new Touch { phase = phase, deltaPosition = delta };
 		}
 
 		public static Vector3 mousePosition { get { return new Vector3(pointer.x, Screen.height - pointer.y, 0f); } }
