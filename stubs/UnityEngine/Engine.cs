@@ -151,7 +151,6 @@ namespace UnityEngine
 				}
 			}
 			Screen = record;
-			GUI.EndFrame();
 			Input.EndFrame();
 			PlayerPrefs.Flush();
 			if (pendingScene != null)

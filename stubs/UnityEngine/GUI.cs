@@ -103,12 +103,6 @@ namespace UnityEngine
 			GUILayout.Reset();
 		}
 
-		internal static void EndFrame()
-		{
-			owner = null;
-			if (releasing) { hot = null; releasing = false; }
-		}
-
 		internal static void ResetInput()
 		{
 			hot = null;

@@ -142,7 +142,6 @@ namespace UnityEngine
 			if (Engine.frame <= sinceFrame) return false;
 			if (waitingOn is WaitForSeconds w) return Time.time - sinceTime >= w.seconds;
 			if (waitingOn is WWW www) return www.isDone;
-			if (waitingOn is Coroutine c) return c.finished;
 			return true;
 		}
 
