@@ -180,7 +180,8 @@ public class LevelSelectionTests
 		Assert.Equal("LevelStartAnimation", s.Scene);
 	}
 
-	// The power screen shows on the run's first pick only; a new start shows it again.
+	// The power screen shows on the run's first pick; left by Back, it shows again once the menu
+	// has opened; passed with Next, later picks skip it. A new start shows it again.
 	[Fact]
 	public void PowerScreenShowsOncePerRun()
 	{
@@ -191,6 +192,12 @@ public class LevelSelectionTests
 			Assert.Equal("PowerScene", s.Scene);
 			s.Type(Back, Tile1, "wait 1");
 			Assert.Equal("GameControlScene", s.Scene);
+			s.Type(Back, Back, "wait 1", LevelModeTests.Home, "wait 1");
+			s.Type(MainMenuTests.Play, LevelModeTests.Play, "wait 1", Tile1, "wait 1");
+			Assert.Equal("PowerScene", s.Scene);
+			s.Type(Next, Middle, "wait 6", "key escape", "wait 2", "key escape", "wait 1", Back, "wait 1", LevelModeTests.Home, "wait 1");
+			s.Type(MainMenuTests.Play, LevelModeTests.Play, "wait 1", Tile1, "wait 1");
+			Assert.Equal("LevelStartAnimation", s.Scene);
 			data = s.DataPath;
 		}
 		using Session next = new Session(data);

@@ -13,7 +13,8 @@ public class MainPageScript : MonoBehaviour
 	public static int BackCount;
 	// true only while the vault was opened from GameComplete.
 	public static bool CompleteBtnBack;
-	// 1 power screen pending, 2 shown, 3 dismissed. Nothing else sets 0, so 1 is set once per run.
+	// 1 power screen pending, 2 passed with Next, 3 left by Back. The menu turns 0 (a new run) and
+	// 3 into 1, so the next pick shows the power screen; 2 stays, and it is not shown again.
 	public static int HidePowerScene;
 	
 	public GUISkin MainPageGUISkin;
@@ -70,7 +71,7 @@ public class MainPageScript : MonoBehaviour
 		}
 		
 		BackCount = 0;
-		if (HidePowerScene == 0) {
+		if (HidePowerScene == 0 || HidePowerScene == 3) {
 			HidePowerScene = 1;
 		}
 		// GameCompleteScript only updates totallevels when the key exists, and the Challenger and

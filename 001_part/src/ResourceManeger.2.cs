@@ -146,7 +146,6 @@ public partial class ResourceManeger : MonoBehaviour {
 		VaultTextureImage[125] = Resources.Load("Target/5_alien-skull") as Texture;
 		VaultTextureImage[126] = Resources.Load("Target/5_Mummy_Antique") as Texture;
 		VaultTextureImage[127] = Resources.Load("Target/6_Leo") as Texture;
-		// Same asset as slot 46.
 		VaultTextureImage[128] = Resources.Load("Target/7_mask") as Texture;
 		VaultTextureImage[129] = Resources.Load("Target/7_Virgo") as Texture;
 		VaultTextureImage[130] = Resources.Load("Target/8_dynamite") as Texture;
