@@ -74,6 +74,20 @@ public class ResultScreenTests
 		Assert.Empty(s.Errors);
 	}
 
+	// A replay held by the wait timer moves no level: once the timer is done, it replays the won one.
+	[Fact]
+	public void ReplayHeldByTheWaitTimerReplaysTheSameLevel()
+	{
+		using Session s = LevelSelectionTests.Won(AdEngineTests.Online(AdEngineTests.Server("<broadcastdata>NA", "<fulladsstart>0", "<waittimernewstatus>1"), "CurrentLevelMode", 1));
+		s.Type("wait 4", "tap 235 442", "wait 1", "tap 60 772", "wait 2");
+		s.Set("JalvonixEngineData.temp_WaitTimer_Counter", 1);
+		s.Type(Restart);
+		Assert.Contains("\"5 secs\"", s.Screen());
+		s.Type("wait 6", "tap 240 540", Restart, "wait 2");
+		Assert.Equal("LevelStartAnimation", s.Scene);
+		Assert.Equal(1, (int)s.Get("LevelSelectionScript.playedLevel"));
+	}
+
 	[Theory]
 	[InlineData(FailRestart, "LevelStartAnimation")]
 	[InlineData(FailMenu, "LevelSelectionScene")]

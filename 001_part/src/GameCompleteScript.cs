@@ -675,7 +675,7 @@ public class GameCompleteScript : MonoBehaviour {
 			// playedLevel is decremented before the restart scene loads; it is read here as
 			// already pointing one past the finished level, so this step brings it back to the
 			// same level for a replay.
-			LevelSelectionScript.playedLevel-=1;
+			if(RestartBool) LevelSelectionScript.playedLevel-=1;
 		}
 		if(GUI.Button(new Rect(shiftx+Screen.width*0.69f,Screen.height*0.489f,Screen.width*50/480f,Screen.height*70/800f), "", GCGuiSkin.customStyles[10]))
 		{
