@@ -47,6 +47,8 @@ public class PauseAndPowerTests
 	{
 		using Session s = Paused();
 		Assert.True((bool)s.Get("GamePageScript.GamePauseBool"));
+		s.Type("wait 10");
+		Assert.Equal(0f, (float)s.Get("UnityEngine.Time.timeScale"));
 		s.Type(Resume, "wait 3");
 		Assert.False((bool)s.Get("GamePageScript.GamePauseBool"));
 		Assert.Equal(1f, (float)s.Get("UnityEngine.Time.timeScale"));

@@ -678,10 +678,11 @@ public partial class GamePageScript:MonoBehaviour
 				}
 			}
 		} else if (GamePauseBool == true) {
-			// While paused, shiftx eases toward 0 and the game clock stops only when shiftx equals
-			// exactly 0, so the pause slide can finish before time freezes.
+			// While paused, shiftx eases toward 0 and the game clock stops only when shiftx has
+			// settled at 0, so the pause slide can finish before time freezes.
 			shiftx = Mathf.Lerp (shiftx, 0, 10 * Time.deltaTime);
-			if (shiftx.Equals (0)) {
+			if (Mathf.Approximately (shiftx, 0)) {
+				shiftx = 0;
 				Time.timeScale = 0;
 			}
 		}
