@@ -276,15 +276,18 @@ public class PauseAndPowerTests
 		Assert.False((bool)s.Get("GamePageScript.GameOverBool"));
 	}
 
-	// The intros of levels 6, 11 and 16 hold on their power's help until OK, which opens the level and
-	// moves the help on a step.
+	// The intros of levels 6, 11 and 16, and of survival's 21, hold on their power's help until OK,
+	// which opens the level and moves the help on a step.
 	[Theory]
 	[InlineData(6, 0, "Help/Checkpoints_T", "Hide_CheckPoint")]
 	[InlineData(11, 1, "Help/Skipper_T", "Hide_SkipPoint")]
 	[InlineData(16, 2, "Help/Shield_T", "Hide_ShieldPoint")]
-	public void IntroHoldsOnThePowerHelpUntilOk(int level, int step, string help, string hide)
+	[InlineData(21, 3, "Help/Timer_T", "Hide_TimerPoint", true)]
+	public void IntroHoldsOnThePowerHelpUntilOk(int level, int step, string help, string hide, bool survival = false)
 	{
-		using Session s = Intro(level, ("Show_Powers", step));
+		var prefs = new System.Collections.Generic.List<(string, object)> { ("Show_Powers", step) };
+		if (survival) prefs.AddRange(Survival.Append(("Survival_Level", level)));
+		using Session s = Intro(level, prefs.ToArray());
 		s.Type("wait 8");
 		Assert.Equal("LevelStartAnimation", s.Scene);
 		Assert.Contains(help, s.Screen());

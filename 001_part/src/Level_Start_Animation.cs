@@ -122,10 +122,11 @@ public class Level_Start_Animation : MonoBehaviour
 		ResourceManeger.HelpTutorial_ForPowers();
 				
 		power_scale = new Vector2(0.85f, 0.85f);
-		// A power tutorial is armed only on levels 6, 11 and 16, and only until step 4 is reached.
+		// A power tutorial is armed only on levels 6, 11 and 16, and on survival's 21 for the timer,
+		// and only until step 4 is reached.
 		// Each level also needs its own Hide_ key to be absent. On every other level powerx stays
 		// 0 and no prompt shows.
-		if(LevelSelectionScript.playedLevel==6 || LevelSelectionScript.playedLevel==11 || LevelSelectionScript.playedLevel==16){
+		if(LevelSelectionScript.playedLevel==6 || LevelSelectionScript.playedLevel==11 || LevelSelectionScript.playedLevel==16 || (LevelSelectionScript.playedLevel==21 && PlayerPrefs.GetInt("CurrentLevelMode")==3)){
 			if(PlayerPrefs.GetInt("Show_Powers")==0 || PlayerPrefs.GetInt("Show_Powers")==1 || PlayerPrefs.GetInt("Show_Powers")==2 || PlayerPrefs.GetInt("Show_Powers")==3){
 				if(!PlayerPrefs.HasKey("Hide_CheckPoint") && LevelSelectionScript.playedLevel==6){
 					powerx = Screen.width;
