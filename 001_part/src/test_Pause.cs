@@ -856,16 +856,16 @@ public class test_Pause : MonoBehaviour {
                 audio.PlayOneShot(btnClick);
             }
 
+            // Lowers playedLevel by one only when restart becomes armed, so repeated presses do
+            // not lower it again.
             if (JalvonixEngineData.isShow == 2 && JalvonixEngineData.isSkip == 1 && !JalvonixEngineData.showWaitTimerValue)
             {
+                if (!RestartBool) LevelSelectionScript.playedLevel--;
                 RestartBool = true;
             }
             NextBool = false;
             MenuBool = false;
             vaultStoreBool = false;
-            // Lowers playedLevel by one on every restart press, even when RestartBool was not
-            // armed.
-            LevelSelectionScript.playedLevel--;   
         }
         if (GUI.Button(new Rect(shiftx + Screen.width * 0.690f, Screen.height * 0.489f, Screen.width * 50 / 480f, Screen.height * 70 / 800f), string.Empty, GCGuiSkin.customStyles[10]))
         {
