@@ -80,6 +80,7 @@ public class JalvonixEngineData : MonoBehaviour
     private string[] MCIDArray;
     private string[] FullAds_UniqueMCID;
     private string decodestatus;
+    private bool fullBeaconPending = false;
 
     public static int temp_FullAds_Counter, temp_FullAds_Time, temp_FullAds_Level, temp_FullAds_LevelTime;
 
@@ -1674,7 +1675,7 @@ public class JalvonixEngineData : MonoBehaviour
                             }
                         }
                     }
-                    if (decodestatus == "1" || decodestatus.Equals(1))
+                    if (decodestatus == "1")
                     {
                         FullAds_ImageUrl = WWW.UnEscapeURL(FullAds_ImageUrl);
                         FullAds_BeaconUrl = WWW.UnEscapeURL(FullAds_BeaconUrl);
@@ -1756,8 +1757,10 @@ public class JalvonixEngineData : MonoBehaviour
     }
     public IEnumerator FullAdBeacon()
     {
+        fullBeaconPending = true;
         w_FBeacon = new WWW(FullAds_BeaconUrl);
         yield return w_FBeacon;  // Wait until the download is done
+        fullBeaconPending = false;
         try
         {
 
@@ -1785,6 +1788,10 @@ public class JalvonixEngineData : MonoBehaviour
         texture = null;
         w_FullAdsImage = new WWW(FullAds_ImageUrl);
         yield return w_FullAdsImage;  // Wait until the download is done
+        while (fullBeaconPending)
+        {
+            yield return null;
+        }
         try
         {
 
@@ -1809,7 +1816,7 @@ public class JalvonixEngineData : MonoBehaviour
                 }
                 if (FullAds_MCId != string.Empty && FullAds_MCId != "NA")
                 {
-                    Save_FullAdsCompaignTextureToFile(Tex_fullAds, FullAds_MCId + ".png");
+                    Save_FullAdsCompaignTextureToFile(texture != null ? texture : Tex_fullAds, FullAds_MCId + ".png");
                 }
             }
 
