@@ -15,8 +15,8 @@ public class WebViewObject : MonoBehaviour
 	public void Init(Action<string> cb=null)
 	{
 		callback = cb;
-		offset=new Vector2(0,0);
 		#if UNITY_ANDROID
+		offset=new Vector2(0,0);
 		webView = new AndroidJavaObject("net.gree.unitywebview.WebViewPlugin");
 		webView.Call("Init", name);
 		#endif
@@ -78,6 +78,8 @@ public class WebViewObject : MonoBehaviour
 			return "downloading";
 		string status = webView.Call<string>("DownloadFromUrl",url, name);
 		return status;
+		#else
+		return "downloading";
 		#endif
 	}
 
@@ -88,6 +90,8 @@ public class WebViewObject : MonoBehaviour
 			return "downloading";
 		string androidId = webView.Call<string>("GetAndroidId");
 		return androidId;
+		#else
+		return "downloading";
 		#endif
 	}
 	public string GetOperatorName()
@@ -97,6 +101,8 @@ public class WebViewObject : MonoBehaviour
 			return "downloading";
 		string androidId = webView.Call<string>("GetOperatorName");
 		return androidId;
+		#else
+		return "downloading";
 		#endif
 	}
 	public string GetCountryCode()
@@ -106,6 +112,8 @@ public class WebViewObject : MonoBehaviour
 			return "downloading";
 		string androidId = webView.Call<string>("GetCountryCode");
 		return androidId;
+		#else
+		return "downloading";
 		#endif
 	}
 	public string GetIMSI()
@@ -115,6 +123,8 @@ public class WebViewObject : MonoBehaviour
 			return "downloading";
 		string androidId = webView.Call<string>("GetIMSI");
 		return androidId;
+		#else
+		return "downloading";
 		#endif
 	}
 	public string GetUserAgent()
@@ -124,6 +134,8 @@ public class WebViewObject : MonoBehaviour
 			return "downloading";
 		string androidId = webView.Call<string>("GetUserAgent");
 		return androidId;
+		#else
+		return "downloading";
 		#endif
 	}
 	public string GetUserAgent1()
@@ -133,6 +145,8 @@ public class WebViewObject : MonoBehaviour
 			return "downloading";
 		string androidId = webView.Call<string>("getUgent");
 		return androidId;
+		#else
+		return "downloading";
 		#endif
 	}
 	public string StartTimer()
@@ -142,6 +156,8 @@ public class WebViewObject : MonoBehaviour
 			return "downloading";
 		string androidId = webView.Call<string>("startTimer2");
 		return androidId;
+		#else
+		return "downloading";
 		#endif
 	}
 	public string GetDeviceId()
@@ -151,6 +167,8 @@ public class WebViewObject : MonoBehaviour
 			return "downloading";
 		string deviceId = webView.Call<string>("GetDeviceId");
 		return deviceId;
+		#else
+		return "downloading";
 		#endif
 	}
 	public void openSetting(){
@@ -176,6 +194,8 @@ public class WebViewObject : MonoBehaviour
 			return "NA";
 		string ipAddress = webView.Call<string>("getLocalIpAddress");
 		return ipAddress;
+		#else
+		return "NA";
 		#endif
 	}
 	public string GetNetworkMode()
@@ -185,6 +205,8 @@ public class WebViewObject : MonoBehaviour
 			return "N/A";
 		string networkMode = webView.Call<string>("getNetworkMode");
 		return networkMode;
+		#else
+		return "N/A";
 		#endif
 	}
 	public string Vibrate(int valuex)
@@ -194,6 +216,8 @@ public class WebViewObject : MonoBehaviour
 			return "N/A";
 		string output = webView.Call<string>("Viberate",valuex);
 		return output;
+		#else
+		return "N/A";
 		#endif
 	}
 	public string DontKeepActivity()
@@ -203,6 +227,8 @@ public class WebViewObject : MonoBehaviour
 			return "N/A";
 		string output = webView.Call<string>("startApp");
 		return output;
+		#else
+		return "N/A";
 		#endif
 	}
 	public string showShareOption(string content,string AppName)
@@ -212,6 +238,8 @@ public class WebViewObject : MonoBehaviour
 			return "N/A";
 		string output = webView.Call<string>("showShareOption",content,AppName);
 		return output;
+		#else
+		return "N/A";
 		#endif
 	}
 	public byte[] LoadImg(byte[] imgbyte){
@@ -219,6 +247,8 @@ public class WebViewObject : MonoBehaviour
 #if UNITY_ANDROID
 		byte[] output  = webView.Call<byte[]>("convrtByteTopng",imgbyte);
 		return output;
+#else
+		return null;
 #endif
 	}
 
