@@ -99,8 +99,8 @@ public class StoreTests
 		Assert.Equal("MainScene", s.Scene);
 	}
 
-	// GamePageScript.7.cs raises Normal_Level past 25 only with id_Normal 150: a win on level 36
-	// (page 2; its column is clear, so holding Down wins it) unlocks 37 only when bought.
+	// GamePageScript.RotateCharacter.cs raises Normal_Level past 25 only with id_Normal 150: a win on
+	// level 36 (page 2; its column is clear, so holding Down wins it) unlocks 37 only when bought.
 	[Theory]
 	[InlineData(true, "\"Purchase successful\"", 37)]
 	[InlineData(false, "\"Purchase failed\"", 36)]
