@@ -165,9 +165,9 @@ public partial class GamePageScript : MonoBehaviour
 					}
 					else
 					{
-						int kkk = PlayerPrefs.GetInt ("CheckPoint");
-						kkk = kkk + 5;
-						PlayerPrefs.SetInt ("CheckPoint", kkk);
+						int checkPoints = PlayerPrefs.GetInt ("CheckPoint");
+						checkPoints = checkPoints + 5;
+						PlayerPrefs.SetInt ("CheckPoint", checkPoints);
 					}					
 				}
 				if(LevelSelectionScript.playedLevel == 11 && !PlayerPrefs.HasKey("SkNormal"))
@@ -179,9 +179,9 @@ public partial class GamePageScript : MonoBehaviour
 					}
 					else
 					{
-						int aaa = PlayerPrefs.GetInt ("Skipper");
-						aaa = aaa+1;
-						PlayerPrefs.SetInt ("Skipper", aaa);
+						int skippers = PlayerPrefs.GetInt ("Skipper");
+						skippers = skippers+1;
+						PlayerPrefs.SetInt ("Skipper", skippers);
 					}						
 				}
 				if(LevelSelectionScript.playedLevel == 16 && !PlayerPrefs.HasKey("ShNormal"))
@@ -193,9 +193,9 @@ public partial class GamePageScript : MonoBehaviour
 					}
 					else
 					{
-						int iii = PlayerPrefs.GetInt ("Shield");
-						iii = iii + 5;
-						PlayerPrefs.SetInt ("Shield", iii);
+						int shields = PlayerPrefs.GetInt ("Shield");
+						shields = shields + 5;
+						PlayerPrefs.SetInt ("Shield", shields);
 					}						
 				}
 				// In mode 1 the TimerPower bonus is tied to level 38; the other modes use 126 and
@@ -209,9 +209,9 @@ public partial class GamePageScript : MonoBehaviour
 					}
 					else
 					{
-						int lll = PlayerPrefs.GetInt ("TimerPower");
-						lll = lll + 2;
-						PlayerPrefs.SetInt ("TimerPower", lll);
+						int timerPowers = PlayerPrefs.GetInt ("TimerPower");
+						timerPowers = timerPowers + 2;
+						PlayerPrefs.SetInt ("TimerPower", timerPowers);
 					}
 				}
 				// nextSceneBool makes the level increment and save happen only once, since this
@@ -409,9 +409,9 @@ public partial class GamePageScript : MonoBehaviour
 					}
 					else
 					{
-						int fff = PlayerPrefs.GetInt ("CheckPoint");
-						fff = fff + 5;
-						PlayerPrefs.SetInt ("CheckPoint", fff);
+						int checkPoints = PlayerPrefs.GetInt ("CheckPoint");
+						checkPoints = checkPoints + 5;
+						PlayerPrefs.SetInt ("CheckPoint", checkPoints);
 					}					
 				}
 				if(LevelSelectionScript.playedLevel == 11 && !PlayerPrefs.HasKey("SkChallenger"))
@@ -423,9 +423,9 @@ public partial class GamePageScript : MonoBehaviour
 					}
 					else
 					{
-						int ggg = PlayerPrefs.GetInt ("Skipper");
-						ggg = ggg+1;
-						PlayerPrefs.SetInt ("Skipper", ggg);
+						int skippers = PlayerPrefs.GetInt ("Skipper");
+						skippers = skippers+1;
+						PlayerPrefs.SetInt ("Skipper", skippers);
 					}						
 				}
 				if(LevelSelectionScript.playedLevel == 16 && !PlayerPrefs.HasKey("ShChallenger"))
@@ -437,9 +437,9 @@ public partial class GamePageScript : MonoBehaviour
 					}
 					else
 					{
-						int hhh = PlayerPrefs.GetInt ("Shield");
-						hhh = hhh + 5;
-						PlayerPrefs.SetInt ("Shield", hhh);
+						int shields = PlayerPrefs.GetInt ("Shield");
+						shields = shields + 5;
+						PlayerPrefs.SetInt ("Shield", shields);
 					}						
 				}
 				// In mode 2 the TimerPower bonus belongs to level 126.
@@ -452,9 +452,9 @@ public partial class GamePageScript : MonoBehaviour
 					}
 					else
 					{
-						int jjj = PlayerPrefs.GetInt ("TimerPower");
-						jjj = jjj + 2;
-						PlayerPrefs.SetInt ("TimerPower", jjj);
+						int timerPowers = PlayerPrefs.GetInt ("TimerPower");
+						timerPowers = timerPowers + 2;
+						PlayerPrefs.SetInt ("TimerPower", timerPowers);
 					}
 				}
 				// Sets the capture flags together with nextSceneBool so the rest of this frame and
@@ -629,9 +629,9 @@ public partial class GamePageScript : MonoBehaviour
 					}
 					else
 					{
-						int kkk = PlayerPrefs.GetInt ("CheckPoint");
-						kkk = kkk + 5;
-						PlayerPrefs.SetInt ("CheckPoint", kkk);
+						int checkPoints = PlayerPrefs.GetInt ("CheckPoint");
+						checkPoints = checkPoints + 5;
+						PlayerPrefs.SetInt ("CheckPoint", checkPoints);
 					}					
 				}
 				if(LevelSelectionScript.playedLevel == 11 && !PlayerPrefs.HasKey("SkSurvival"))
@@ -643,9 +643,9 @@ public partial class GamePageScript : MonoBehaviour
 					}
 					else
 					{
-						int aaa = PlayerPrefs.GetInt ("Skipper");
-						aaa = aaa+1;
-						PlayerPrefs.SetInt ("Skipper", aaa);
+						int skippers = PlayerPrefs.GetInt ("Skipper");
+						skippers = skippers+1;
+						PlayerPrefs.SetInt ("Skipper", skippers);
 					}						
 				}
 				if(LevelSelectionScript.playedLevel == 16 && !PlayerPrefs.HasKey("ShSurvival"))
@@ -657,9 +657,9 @@ public partial class GamePageScript : MonoBehaviour
 					}
 					else
 					{
-						int iii = PlayerPrefs.GetInt ("Shield");
-						iii = iii + 5;
-						PlayerPrefs.SetInt ("Shield", iii);
+						int shields = PlayerPrefs.GetInt ("Shield");
+						shields = shields + 5;
+						PlayerPrefs.SetInt ("Shield", shields);
 					}						
 				}
 				// In mode 3 the TimerPower bonus is granted on level 1.
@@ -672,9 +672,9 @@ public partial class GamePageScript : MonoBehaviour
 					}
 					else
 					{
-						int zzz = PlayerPrefs.GetInt ("TimerPower");
-						zzz = zzz + 2;
-						PlayerPrefs.SetInt ("TimerPower", zzz);
+						int timerPowers = PlayerPrefs.GetInt ("TimerPower");
+						timerPowers = timerPowers + 2;
+						PlayerPrefs.SetInt ("TimerPower", timerPowers);
 					}
 				}
 				if(nextSceneBool == false)
