@@ -839,35 +839,35 @@ public class GameCompleteScript : MonoBehaviour {
 	/// </summary>
 	private void LabelCounterFunction()
 	{
-		int pizza=1;
+		int timedLevelCount=1;
 		
 		if(PlayerPrefs.GetInt("Challenger_Level_1")!=0)
 		{
-			pizza++;
+			timedLevelCount++;
 		}
 		
 		if(PlayerPrefs.GetInt("Survival_Level_1")!=0)
 		{
-			pizza++;
+			timedLevelCount++;
 		}
 		
 		for(int i=2;i<=150;i++)
 		{
 			if(PlayerPrefs.GetInt("Normal_Level_"+i)!=0)
 			{
-				pizza++;
+				timedLevelCount++;
 			}
 			if(PlayerPrefs.GetInt("Challenger_Level_"+i)!=0)
 			{
-				pizza++;
+				timedLevelCount++;
 			}
 			if(PlayerPrefs.GetInt("Survival_Level_"+i)!=0)
 			{
-				pizza++;
+				timedLevelCount++;
 			}
 		}
 		
-		PlayerPrefs.SetInt("label",pizza);
+		PlayerPrefs.SetInt("label",timedLevelCount);
 		LabelCountBoolCheck=false;
 	}
 	
