@@ -166,8 +166,8 @@ public class JalvonixEngineData : MonoBehaviour
     public static bool isFullImageRefresh = false;
     public static bool isPleasewaitExit = false;
     private WWW w_FullAdsImage;
-    private byte[] t;
-    private byte[] i;
+    private byte[] downloadedImageBytes;
+    private byte[] pngImageBytes;
     public static bool isvalue_ver = false;
     public static bool isvalue_forceUpdate = false;
     private int label = 0, navigation = 0, buyclick = 0, buysuccess = 0;
@@ -1800,14 +1800,14 @@ public class JalvonixEngineData : MonoBehaviour
                 if (w_FullAdsImage.isDone)
                 {
                     texture = new Texture2D(Screen.width, Screen.height, TextureFormat.RGB24, false);
-                    t = w_FullAdsImage.bytes;
-                    i = webViewObject.LoadImg(t);
-                    texture.LoadImage(i);
+                    downloadedImageBytes = w_FullAdsImage.bytes;
+                    pngImageBytes = webViewObject.LoadImg(downloadedImageBytes);
+                    texture.LoadImage(pngImageBytes);
                     texture.Apply();
                     if (isFullImageRefresh == true)
                     {
-                        t = null;
-                        i = null;
+                        downloadedImageBytes = null;
+                        pngImageBytes = null;
                         Tex_fullAds = texture;
                         FullAds_TargrtLink = FullAds_TargrtLink1;
                         texture = null;
