@@ -18,7 +18,7 @@ public class CrossPromAds : MonoBehaviour
 	private static GUISkin cpAdsSkin1;
 	public static Vector2 scrollPosition;
 	private static int[]index;
-	public static bool gvalue=false;
+	public static bool stripHidden=false;
 	public static bool isImage2=false;
 	
 	private static Font appfont;
@@ -107,7 +107,7 @@ public class CrossPromAds : MonoBehaviour
 		cpAdsSkin1.customStyles[5].font=MorebtnFont;
 		
 		
-		if(!gvalue)
+		if(!stripHidden)
 		{
 		groupx=Mathf.MoveTowards(groupx,Screen.width*11f/ sw,speed);
 		}
@@ -121,15 +121,15 @@ public class CrossPromAds : MonoBehaviour
 			autohidebool = true;
 			if(Show_Btn)
 			{
-				if(!gvalue)
+				if(!stripHidden)
 				{	
 					GUI.DrawTexture(new Rect(Screen.width*0f,Screen.height*0f,Screen.width*engine_right.width/sw,Screen.height*140/sh), engine_left);
 					
 					if (GUI.Button(new Rect(Screen.width*0f,Screen.height*0f,Screen.width*engine_right.width/sw,Screen.height*140/sh),string.Empty))
 					{
-						if(gvalue == false)
+						if(stripHidden == false)
 						{
-							gvalue=true;
+							stripHidden=true;
 						}
 	
 					}
@@ -139,9 +139,9 @@ public class CrossPromAds : MonoBehaviour
 	
 					GUI.DrawTexture(new Rect(Screen.width*0f,Screen.height*0f,Screen.width*engine_left.width/sw,Screen.height*140/sh), engine_right);
 	
-					if (GUI.Button(new Rect(Screen.width*0f,Screen.height*0f,Screen.width*engine_left.width/sw,Screen.height*140/sh),string.Empty) && gvalue == true)
+					if (GUI.Button(new Rect(Screen.width*0f,Screen.height*0f,Screen.width*engine_left.width/sw,Screen.height*140/sh),string.Empty) && stripHidden == true)
 					{
-						gvalue= false;
+						stripHidden= false;
 					}
 				}
 			}	
@@ -658,7 +658,7 @@ public class CrossPromAds : MonoBehaviour
 	public IEnumerator wait()
 	{
 		yield return new WaitForSeconds(3f);
-		gvalue=true;
+		stripHidden=true;
 		autohidebool = false;
 	}
 	#endregion -------------------------------------CPAds--------------------------

@@ -25,7 +25,7 @@ public class LevelModeScript : MonoBehaviour
     Rect ChLoad1Rect;
     Rect ChLoad2Rect;
     bool loadnewscene;
-    bool playvalue;
+    bool toLevelSelection;
 
     //----STarting Function
     void Start()
@@ -153,13 +153,13 @@ public class LevelModeScript : MonoBehaviour
             // distance.
             if (ChLoad1Rect.x.Equals(0))
             {
-				// playvalue picks the target scene: false (Escape or Home) returns to MainScene,
+				// toLevelSelection picks the target scene: false (Escape or Home) returns to MainScene,
 				// true (Play) goes to LevelSelectionScene.
-				if(!playvalue)
+				if(!toLevelSelection)
 				{
                 	Application.LoadLevel("MainScene");
 				}
-				else if(playvalue)
+				else if(toLevelSelection)
 				{
 					Application.LoadLevel("LevelSelectionScene");
 				}
@@ -367,7 +367,7 @@ public class LevelModeScript : MonoBehaviour
                         CrntLvlMod = PlayerPrefs.GetInt("CurrentLevelMode");
                     }
                     loadnewscene = true;
-                    playvalue = true;
+                    toLevelSelection = true;
                 }
             }
 
