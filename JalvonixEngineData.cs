@@ -220,7 +220,7 @@ public class JalvonixEngineData : MonoBehaviour
     public static int WaitSeconds = 5;
 
     //Privacy policy
-    private string done = string.Empty, done1 = string.Empty, done2 = string.Empty;
+    private string firstUserAgentReply = string.Empty, timerStartReply = string.Empty, userAgentReply = string.Empty;
     private string gethints = string.Empty, gettimer = string.Empty, getmode = string.Empty;
     public static Texture policyBG, Policy_prompt, policy_OK, Policy_ckhbox, Policy_ckhbox1;
     public static string Policymsg = string.Empty;
@@ -375,13 +375,13 @@ public class JalvonixEngineData : MonoBehaviour
 
     private void Find_UserAgent()
     {
-        done = webViewObject.GetUserAgent1();
-        done1 = webViewObject.StartTimer();
-        done2 = webViewObject.GetUserAgent1();
+        firstUserAgentReply = webViewObject.GetUserAgent1();
+        timerStartReply = webViewObject.StartTimer();
+        userAgentReply = webViewObject.GetUserAgent1();
         StartCoroutine("WaitforUserAgent");
-        if (done2 != "not assigned")
+        if (userAgentReply != "not assigned")
         {
-            UserAgent = done2;
+            UserAgent = userAgentReply;
         }
         PlayerPrefs.SetString("user_Agent", UserAgent);
     }
@@ -391,7 +391,7 @@ public class JalvonixEngineData : MonoBehaviour
     {
 
         yield return new WaitForSeconds(0.2f);
-        if (done2 == "not assigned")
+        if (userAgentReply == "not assigned")
         {
             StopCoroutine("WaitforUserAgent");
 
@@ -407,10 +407,10 @@ public class JalvonixEngineData : MonoBehaviour
 
     private void getuseragent()
     {
-        done2 = webViewObject.GetUserAgent1();
-        if (done2 != "not assigned")
+        userAgentReply = webViewObject.GetUserAgent1();
+        if (userAgentReply != "not assigned")
         {
-            UserAgent = done2;
+            UserAgent = userAgentReply;
         }
     }
 
@@ -817,7 +817,7 @@ public class JalvonixEngineData : MonoBehaviour
     public void ReadConfig()
     {
         PhoneModel = SystemInfo.deviceModel;
-        PhoneModel = removeWhiteSpace(PhoneModel);
+        PhoneModel = escapeSpaces(PhoneModel);
         DeviceName = SystemInfo.deviceName;
         PhoneLanguage = Application.systemLanguage.ToString();
         ApplicationLanguage = "English";
@@ -2081,7 +2081,7 @@ public class JalvonixEngineData : MonoBehaviour
             isShow = 1;
         }
     }
-    public string removeWhiteSpace(string s)
+    public string escapeSpaces(string s)
     {
         if (s != null)
         {
