@@ -76,8 +76,7 @@ public class WebViewObject : MonoBehaviour
 		#if UNITY_ANDROID
 		if (webView == null)
 			return "downloading";
-		string status = webView.Call<string>("DownloadFromUrl",url, name);
-		return status;
+		return webView.Call<string>("DownloadFromUrl",url, name);
 		#else
 		return "downloading";
 		#endif
@@ -88,8 +87,7 @@ public class WebViewObject : MonoBehaviour
 		#if UNITY_ANDROID
 		if (webView == null)
 			return "downloading";
-		string androidId = webView.Call<string>("GetAndroidId");
-		return androidId;
+		return webView.Call<string>("GetAndroidId");
 		#else
 		return "downloading";
 		#endif
@@ -99,8 +97,7 @@ public class WebViewObject : MonoBehaviour
 		#if UNITY_ANDROID
 		if (webView == null)
 			return "downloading";
-		string androidId = webView.Call<string>("GetOperatorName");
-		return androidId;
+		return webView.Call<string>("GetOperatorName");
 		#else
 		return "downloading";
 		#endif
@@ -110,8 +107,7 @@ public class WebViewObject : MonoBehaviour
 		#if UNITY_ANDROID
 		if (webView == null)
 			return "downloading";
-		string androidId = webView.Call<string>("GetCountryCode");
-		return androidId;
+		return webView.Call<string>("GetCountryCode");
 		#else
 		return "downloading";
 		#endif
@@ -121,8 +117,7 @@ public class WebViewObject : MonoBehaviour
 		#if UNITY_ANDROID
 		if (webView == null)
 			return "downloading";
-		string androidId = webView.Call<string>("GetIMSI");
-		return androidId;
+		return webView.Call<string>("GetIMSI");
 		#else
 		return "downloading";
 		#endif
@@ -132,8 +127,7 @@ public class WebViewObject : MonoBehaviour
 		#if UNITY_ANDROID
 		if (webView == null)
 			return "downloading";
-		string androidId = webView.Call<string>("GetUserAgent");
-		return androidId;
+		return webView.Call<string>("GetUserAgent");
 		#else
 		return "downloading";
 		#endif
@@ -143,8 +137,7 @@ public class WebViewObject : MonoBehaviour
 		#if UNITY_ANDROID
 		if (webView == null)
 			return "downloading";
-		string androidId = webView.Call<string>("getUgent");
-		return androidId;
+		return webView.Call<string>("getUgent");
 		#else
 		return "downloading";
 		#endif
@@ -154,8 +147,7 @@ public class WebViewObject : MonoBehaviour
 		#if UNITY_ANDROID
 		if (webView == null)
 			return "downloading";
-		string androidId = webView.Call<string>("startTimer2");
-		return androidId;
+		return webView.Call<string>("startTimer2");
 		#else
 		return "downloading";
 		#endif
@@ -165,8 +157,7 @@ public class WebViewObject : MonoBehaviour
 		#if UNITY_ANDROID
 		if (webView == null)
 			return "downloading";
-		string deviceId = webView.Call<string>("GetDeviceId");
-		return deviceId;
+		return webView.Call<string>("GetDeviceId");
 		#else
 		return "downloading";
 		#endif
@@ -192,8 +183,7 @@ public class WebViewObject : MonoBehaviour
 		#if UNITY_ANDROID
 		if (webView == null)
 			return "NA";
-		string ipAddress = webView.Call<string>("getLocalIpAddress");
-		return ipAddress;
+		return webView.Call<string>("getLocalIpAddress");
 		#else
 		return "NA";
 		#endif
@@ -203,8 +193,7 @@ public class WebViewObject : MonoBehaviour
 		#if UNITY_ANDROID
 		if (webView == null)
 			return "N/A";
-		string networkMode = webView.Call<string>("getNetworkMode");
-		return networkMode;
+		return webView.Call<string>("getNetworkMode");
 		#else
 		return "N/A";
 		#endif
@@ -214,8 +203,7 @@ public class WebViewObject : MonoBehaviour
 		#if UNITY_ANDROID
 		if (webView == null)
 			return "N/A";
-		string output = webView.Call<string>("Viberate",valuex);
-		return output;
+		return webView.Call<string>("Viberate",valuex);
 		#else
 		return "N/A";
 		#endif
@@ -225,8 +213,7 @@ public class WebViewObject : MonoBehaviour
 		#if UNITY_ANDROID
 		if (webView == null)
 			return "N/A";
-		string output = webView.Call<string>("startApp");
-		return output;
+		return webView.Call<string>("startApp");
 		#else
 		return "N/A";
 		#endif
@@ -236,8 +223,7 @@ public class WebViewObject : MonoBehaviour
 		#if UNITY_ANDROID
 		if (webView == null)
 			return "N/A";
-		string output = webView.Call<string>("showShareOption",content,AppName);
-		return output;
+		return webView.Call<string>("showShareOption",content,AppName);
 		#else
 		return "N/A";
 		#endif
@@ -245,8 +231,7 @@ public class WebViewObject : MonoBehaviour
 	public byte[] LoadImg(byte[] imgbyte){
 		
 #if UNITY_ANDROID
-		byte[] output  = webView.Call<byte[]>("convrtByteTopng",imgbyte);
-		return output;
+		return webView.Call<byte[]>("convrtByteTopng",imgbyte);
 #else
 		return null;
 #endif
