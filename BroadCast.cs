@@ -201,10 +201,9 @@ public class BroadCast : MonoBehaviour
 	
 	IEnumerator Theme1()
 	{
-		src = new string[2];
-		src = ImgList[0].ToString().Split('#');
-		imgLink.Add(src[0].ToString());
-		TargetLink.Add(src[1].ToString());
+		src = ImgList[0].Split('#');
+		imgLink.Add(src[0]);
+		TargetLink.Add(src[1]);
 
 		WWW w_broadcastImg = new WWW(imgLink[0].ToString());
 		yield return w_broadcastImg;
@@ -217,7 +216,7 @@ public class BroadCast : MonoBehaviour
 				Texture2D tex = new Texture2D(widthB, heightB, TextureFormat.RGB24 ,false);
 				w_broadcastImg.LoadImageIntoTexture(tex);
 				fullad = tex;
-				commTex = (Texture)fullad;
+				commTex = fullad;
 		}
 	}
 	
@@ -226,9 +225,9 @@ public class BroadCast : MonoBehaviour
 		src = new string[2];
 		for (int i = 0; i < ImgList.Length; i++)
 		{
-			src = ImgList[i].ToString().Split('#');
-			imgLink.Add(src[0].ToString());
-			TargetLink.Add(src[1].ToString());
+			src = ImgList[i].Split('#');
+			imgLink.Add(src[0]);
+			TargetLink.Add(src[1]);
 		}
 		
 		// The array is sized before any download starts, so Mywindow2 can index every row and skip
@@ -291,7 +290,7 @@ public class BroadCast : MonoBehaviour
 			texTmp = new Texture2D(widthB, heightB, TextureFormat.RGB24, false);
 			w.LoadImageIntoTexture(texTmp);
 			image[j] = texTmp;
-			commTex = (Texture)texTmp;
+			commTex = texTmp;
 			texTmp = null;
 
 			// j is static and is never reset here, so a second broadcast in the same session would
@@ -316,10 +315,9 @@ public class BroadCast : MonoBehaviour
 	
 	IEnumerator Theme3()
 	{
-		src = new string[2];
-		src = ImgList[0].ToString().Split('#');
-		imgLink.Add(src[0].ToString());
-		TargetLink.Add(src[1].ToString());
+		src = ImgList[0].Split('#');
+		imgLink.Add(src[0]);
+		TargetLink.Add(src[1]);
 
 		WWW w_broadcastImg = new WWW(imgLink[0].ToString());
 		yield return w_broadcastImg;
@@ -330,16 +328,15 @@ public class BroadCast : MonoBehaviour
 			Texture2D tex = new Texture2D(widthB, heightB, TextureFormat.RGB24 , false);
 			w_broadcastImg.LoadImageIntoTexture(tex);
 			banner = tex;
-			commTex = (Texture)banner;
+			commTex = banner;
 		}
 	}
 
 	IEnumerator Theme5()
 	{
-		src = new string[2];
-		src = ImgList[0].ToString().Split('#');
-		imgLink.Add(src[0].ToString());
-		TargetLink.Add(src[1].ToString());
+		src = ImgList[0].Split('#');
+		imgLink.Add(src[0]);
+		TargetLink.Add(src[1]);
 		
 		WWW w_broadcastImg = new WWW(imgLink[0].ToString());
 		yield return w_broadcastImg;
