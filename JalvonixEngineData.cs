@@ -960,62 +960,62 @@ public class JalvonixEngineData : MonoBehaviour
             {
                 if (MasterDetails[0] != null && MasterDetails[0] != string.Empty)
                 {
-                    IsAppAuth = MasterDetails[0].ToString();
+                    IsAppAuth = MasterDetails[0];
 
                 }
                 if (MasterDetails[1] != null && MasterDetails[1] != string.Empty)
                 {
-                    IsBuyAppEnable = MasterDetails[1].ToString();
+                    IsBuyAppEnable = MasterDetails[1];
                     PlayerPrefs.SetInt("IsBuyAppEnable", System.Convert.ToInt32(IsBuyAppEnable));
 
                 }
                 if (MasterDetails[2] != null && MasterDetails[2] != string.Empty)
                 {
-                    BillingType = MasterDetails[2].ToString();
+                    BillingType = MasterDetails[2];
 
                 }
                 if (MasterDetails[3] != null && MasterDetails[3] != string.Empty)
                 {
-                    IsFreeAppEnable = MasterDetails[3].ToString();
+                    IsFreeAppEnable = MasterDetails[3];
                     PlayerPrefs.SetInt("IsFreeAppEnable", System.Convert.ToInt32(IsFreeAppEnable));
                 }
                 if (MasterDetails[4] != null && MasterDetails[4] != string.Empty)
                 {
-                    FreeAppButtontext = MasterDetails[4].ToString();
+                    FreeAppButtontext = MasterDetails[4];
                 }
                 if (MasterDetails[5] != null && MasterDetails[5] != string.Empty)
                 {
-                    FreeAppButtonImage = MasterDetails[5].ToString();
+                    FreeAppButtonImage = MasterDetails[5];
                 }
                 if (MasterDetails[6] != null && MasterDetails[6] != string.Empty)
                 {
-                    IsForceUpdateEnable = MasterDetails[6].ToString();
+                    IsForceUpdateEnable = MasterDetails[6];
 
                 }
                 if (MasterDetails[7] != null && MasterDetails[7] != string.Empty)
                 {
-                    IsUpgradedVerAvl = MasterDetails[7].ToString();
+                    IsUpgradedVerAvl = MasterDetails[7];
                 }
                 if (MasterDetails[8] != null && MasterDetails[8] != string.Empty)
                 {
-                    ForceUpdDownloadLink = MasterDetails[8].ToString();
+                    ForceUpdDownloadLink = MasterDetails[8];
                     ForceUpdDownloadLink = ForceUpdDownloadLink.TrimEnd();
 
                 }
                 if (MasterDetails[9] != null && MasterDetails[9] != string.Empty)
                 {
-                    UpgradedInfoLink = MasterDetails[9].ToString();
+                    UpgradedInfoLink = MasterDetails[9];
                     UpgradedInfoLink = UpgradedInfoLink.TrimEnd();
 
                 }
                 if (MasterDetails[10] != null && MasterDetails[10] != string.Empty)
                 {
-                    AddPosions = MasterDetails[10].ToString();
+                    AddPosions = MasterDetails[10];
 
                 }
                 if (MasterDetails[11] != null && MasterDetails[11] != string.Empty)
                 {
-                    Restriction = MasterDetails[11].ToString();
+                    Restriction = MasterDetails[11];
 
                 }
             }
@@ -1286,10 +1286,9 @@ public class JalvonixEngineData : MonoBehaviour
                             WaitTimer = new System.Collections.ArrayList();
                             for (int i = 0; i < WaitTimerStr.Length; i++)
                             {
-								String[] split = new String[2];
-								split = WaitTimerStr[i].ToString().Split(':');
-                                WaitTimer.Add(split[1].ToString());
-                                WaitTimer.Add(split[0].ToString());
+								String[] split = WaitTimerStr[i].Split(':');
+                                WaitTimer.Add(split[1]);
+                                WaitTimer.Add(split[0]);
                             }
                             WaitSeconds = System.Convert.ToInt32(WaitTimer[k_timer].ToString());
                         }
@@ -1321,25 +1320,24 @@ public class JalvonixEngineData : MonoBehaviour
                         if (FullItems.InnerText != "NA" && FullItems.InnerText != string.Empty)
                         {
                             Full_broadcastdata = FullItems.InnerText;
-                            string[] split = new string[3];
-                            split = Full_broadcastdata.Split('@');
-                            broadcastStatus = split[0].ToString();
-                            if (split[1].ToString() == string.Empty || split[1].ToString() == "NA")
+                            string[] split = Full_broadcastdata.Split('@');
+                            broadcastStatus = split[0];
+                            if (split[1] == string.Empty || split[1] == "NA")
                             {
                                 broadcastCounter = 0;
                             }
                             else
                             {
-                                broadcastCounter = System.Convert.ToInt32(split[1].ToString());
+                                broadcastCounter = System.Convert.ToInt32(split[1]);
                             }
 
-                            if (split[2].ToString() == string.Empty || split[2].ToString() == "NA")
+                            if (split[2] == string.Empty || split[2] == "NA")
                             {
                                 broadcastTime = 0;
                             }
                             else
                             {
-                                broadcastTime = System.Convert.ToInt32(split[2].ToString());
+                                broadcastTime = System.Convert.ToInt32(split[2]);
                             }
                         }
                     }
@@ -1575,8 +1573,8 @@ public class JalvonixEngineData : MonoBehaviour
         WWWForm wform_FullAds = new WWWForm();
         wform_FullAds.AddField("Duc", DUC);
         wform_FullAds.AddField("PID", Offset);
-        wform_FullAds.AddField("W", (int)Screen.width);
-        wform_FullAds.AddField("H", (int)Screen.height);
+        wform_FullAds.AddField("W", Screen.width);
+        wform_FullAds.AddField("H", Screen.height);
         wform_FullAds.AddField("IMEI", IMEI);
         wform_FullAds.AddField("AndroidID", Android_ID);
         wform_FullAds.AddField("f_uagent", UserAgent);
@@ -2098,8 +2096,7 @@ public class JalvonixEngineData : MonoBehaviour
                     strBuilder.Append("%20");
                 }
             }
-            string str2 = strBuilder.ToString();
-            return str2;
+            return strBuilder.ToString();
         }
         else
 
