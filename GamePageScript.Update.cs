@@ -64,11 +64,9 @@ public partial class GamePageScript:MonoBehaviour
 				if (NormalCount < 20) {
 					NormalCount++;
 				}
-				// The reset compares with the literal 4, not NormalAnimationStop, so the cycle
-				// restarts only when the counter reaches 4.
 				if (NormalAnimationStart < NormalAnimationStop && NormalCount >= 20) {
 					NormalAnimationStart++;
-				} else if (NormalAnimationStart == 4) {
+				} else if (NormalAnimationStart == NormalAnimationStop) {
 					NormalAnimationStart = 0;
 					NormalCount = 0;
 				}
