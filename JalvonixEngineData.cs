@@ -2348,10 +2348,10 @@ public class JalvonixEngineData : MonoBehaviour
 
             //wait timer on gui
             GUI.DrawTexture(new Rect(0, 0, Screen.width, Screen.height), Full_bg);
-            GUI.DrawTexture(new Rect(Screen.width * 0.015f, Screen.height * 0.2f, Screen.width * waitprompt.width / 480f, Screen.height * waitprompt.height / 800f), waitprompt);
-            GUI.Label(new Rect(Screen.width * 0.45f, Screen.height * 0.5f, Screen.width * waitcontinue.width / 480f, Screen.height * waitcontinue.height / 800f), WaitSeconds + " secs", customskin.customStyles[20]);
+            GUI.DrawTexture(new Rect(Screen.width * 0.015f, Screen.height * 0.2f, Screen.width * waitprompt.width / sw, Screen.height * waitprompt.height / sh), waitprompt);
+            GUI.Label(new Rect(Screen.width * 0.45f, Screen.height * 0.5f, Screen.width * waitcontinue.width / sw, Screen.height * waitcontinue.height / sh), WaitSeconds + " secs", customskin.customStyles[20]);
 
-            if (GUI.Button(new Rect(Screen.width * 0.28f, Screen.height * 0.55f, Screen.width * waitbuy.width / 480f, Screen.height * waitbuy.height / 800f), string.Empty, customskin.customStyles[21]))
+            if (GUI.Button(new Rect(Screen.width * 0.28f, Screen.height * 0.55f, Screen.width * waitbuy.width / sw, Screen.height * waitbuy.height / sh), string.Empty, customskin.customStyles[21]))
             {
                 Calculate_WaitTimer_Hours();
                 waitBool = true;
@@ -2378,7 +2378,7 @@ public class JalvonixEngineData : MonoBehaviour
             {
                 GUI.enabled = false;
             }
-            if (GUI.Button(new Rect(Screen.width * 0.38f, Screen.height * 0.65f, Screen.width * waitcontinue.width / 480f, Screen.height * waitcontinue.height / 800f), string.Empty, customskin.customStyles[22]))
+            if (GUI.Button(new Rect(Screen.width * 0.38f, Screen.height * 0.65f, Screen.width * waitcontinue.width / sw, Screen.height * waitcontinue.height / sh), string.Empty, customskin.customStyles[22]))
             {
                 Calculate_WaitTimer_Hours();
                 isShow = 2;
@@ -2430,27 +2430,27 @@ public class JalvonixEngineData : MonoBehaviour
     public static void Policy_Gui()
     {
         GUI.DrawTexture(new Rect(0,0,Screen.width,Screen.height), policyBG);
-        GUI.DrawTexture(new Rect(Screen.width * 0.076f, Screen.height * 0.2f, Screen.width * Policy_prompt.width / 480f,Screen.height * Policy_prompt.height * 1.2f / 800), Policy_prompt);
-        GUI.Label(new Rect(Screen.width * 0.08f, Screen.height * 0.18f, Screen.width * Policy_prompt.width / 480f, Screen.height * 100 / 800f), ApplicationName, customskin.customStyles[23]);
+        GUI.DrawTexture(new Rect(Screen.width * 0.076f, Screen.height * 0.2f, Screen.width * Policy_prompt.width / sw,Screen.height * Policy_prompt.height * 1.2f / sh), Policy_prompt);
+        GUI.Label(new Rect(Screen.width * 0.08f, Screen.height * 0.18f, Screen.width * Policy_prompt.width / sw, Screen.height * 100 / sh), ApplicationName, customskin.customStyles[23]);
 
         if (!toggleImg)
         {
-            toggleImg = GUI.Toggle(new Rect(Screen.width * 0.075f, Screen.height * 0.5f, Screen.width * 40f / 480, Screen.height * 40f / 480),toggleImg,Policy_ckhbox);
+            toggleImg = GUI.Toggle(new Rect(Screen.width * 0.075f, Screen.height * 0.5f, Screen.width * 40f / sw, Screen.height * 40f / 480),toggleImg,Policy_ckhbox);
         }
         else
         {
 
-            toggleImg =GUI.Toggle(new Rect(Screen.width * 0.075f, Screen.height * 0.5f, Screen.width * 40f / 480, Screen.height * 40f / 480), toggleImg, Policy_ckhbox1);
+            toggleImg =GUI.Toggle(new Rect(Screen.width * 0.075f, Screen.height * 0.5f, Screen.width * 40f / sw, Screen.height * 40f / 480), toggleImg, Policy_ckhbox1);
         }
-        if (GUI.Button(new Rect(Screen.width * 0.3f, Screen.height * 0.37f, Screen.width * 170 / 480f, Screen.height * 40 / 800f), string.Empty))
+        if (GUI.Button(new Rect(Screen.width * 0.3f, Screen.height * 0.37f, Screen.width * 170 / sw, Screen.height * 40 / sh), string.Empty))
         {
             Application.OpenURL("http://adserver.example/V4/masterdetail/privacy.php");
         }
-        if (GUI.Button(new Rect(Screen.width * 0.26f, Screen.height * 0.44f, Screen.width * 210 / 480f, Screen.height * 40 / 800f), string.Empty))
+        if (GUI.Button(new Rect(Screen.width * 0.26f, Screen.height * 0.44f, Screen.width * 210 / sw, Screen.height * 40 / sh), string.Empty))
         {
             Application.OpenURL("http://adserver.example/V4/masterdetail/toc.php?appname="+ApplicationName+string.Empty);
         }
-        if (GUI.Button(new Rect(Screen.width * 0.364f, Screen.height * 0.6f, Screen.width * policy_OK.width / 480f, Screen.height * policy_OK.height / 800f), string.Empty, customskin.customStyles[25]))
+        if (GUI.Button(new Rect(Screen.width * 0.364f, Screen.height * 0.6f, Screen.width * policy_OK.width / sw, Screen.height * policy_OK.height / sh), string.Empty, customskin.customStyles[25]))
         {
             if (toggleImg)
             {
