@@ -700,7 +700,7 @@ public class GameCompleteScript : MonoBehaviour {
 				audio.PlayOneShot(btnClick);
 			}
 			
-			string location=JalvonixEngineData.webViewObject.showShareOption("Checkout this cool app for Android phones!! It is quite useful and so easy to use! You can download it from this link -","com.jalvonix.TheTheftMaster");
+			JalvonixEngineData.webViewObject.showShareOption("Checkout this cool app for Android phones!! It is quite useful and so easy to use! You can download it from this link -","com.jalvonix.TheTheftMaster");
 		}
 		
 		if(!modebghidden)
