@@ -42,7 +42,7 @@ public class BroadCast : MonoBehaviour
 	public static bool isImage;
 	private string[] ImgList;
 	private Texture2D texTmp;
-	public static int j = 0;
+	public static int imageIndex = 0;
 	public static bool touchcancel;
 	private bool callstartonce;
 	public static string[] src;
@@ -265,8 +265,8 @@ public class BroadCast : MonoBehaviour
 	}
 	
 	/// <summary>
-	/// Images are fetched one at a time. Each completed download starts the next through j, so only
-	/// one request is in flight at a time.
+	/// Images are fetched one at a time. Each completed download starts the next through
+	/// imageIndex, so only one request is in flight at a time.
 	/// </summary>
 	public void FetchImage()
 	{
@@ -274,9 +274,9 @@ public class BroadCast : MonoBehaviour
 		{
 			// A link of "NA" starts no request. The chain then stops at this index, and isImage is
 			// never set.
-			if (imgLink[j].ToString() != "NA")
+			if (imgLink[imageIndex].ToString() != "NA")
 			{
-				WWW w = new WWW(imgLink[j].ToString());
+				WWW w = new WWW(imgLink[imageIndex].ToString());
 				StartCoroutine(waitFor_Logo(w));
 			}
 		}
@@ -289,20 +289,20 @@ public class BroadCast : MonoBehaviour
 		{
 			texTmp = new Texture2D(widthB, heightB, TextureFormat.RGB24, false);
 			w.LoadImageIntoTexture(texTmp);
-			image[j] = texTmp;
+			image[imageIndex] = texTmp;
 			commTex = texTmp;
 			texTmp = null;
 
-			// j is static and is never reset here, so a second broadcast in the same session would
-			// continue from the old index.
-			if (j < (imgLink.Count - 1))
+			// imageIndex is static and is never reset here, so a second broadcast in the same session
+			// would continue from the old index.
+			if (imageIndex < (imgLink.Count - 1))
 			{
-				j++;
+				imageIndex++;
 				FetchImage();
 			}
 			// isImage turns true only when the last index finishes downloading. A failed download
 			// goes to the else branch and ends the chain without setting it.
-			if (j == (imgLink.Count - 1))
+			if (imageIndex == (imgLink.Count - 1))
 			{
 				isImage = true;
 			}

@@ -90,7 +90,7 @@ public class CrossPromAds : MonoBehaviour
 	
 	}
 	public static bool ischeck=false;
-	private static int j=0;
+	private static int logoIndex=0;
 	
 	private static float speed = 10f;
 	public static float groupx=0f, groupy=0f;
@@ -568,7 +568,7 @@ public class CrossPromAds : MonoBehaviour
 		if(AppLogo.Count!=0)
 		{
 		
-		w_Applogo = new WWW(AppLogo[j].ToString());
+		w_Applogo = new WWW(AppLogo[logoIndex].ToString());
 		StartCoroutine(waitFor_Logo(w_Applogo));
 		}
 	}
@@ -584,14 +584,14 @@ public class CrossPromAds : MonoBehaviour
 		{
 			texTmp = new Texture2D(200, 200, TextureFormat.RGB24, false);
 			w.LoadImageIntoTexture(texTmp);
-			image[j] = texTmp;
+			image[logoIndex] = texTmp;
 			texTmp = null;
-			if(j < AppName.Count-1)
+			if(logoIndex < AppName.Count-1)
 			{
-				j=j+1;
+				logoIndex=logoIndex+1;
 				FetchImage();
 			}
-			if(j == AppName.Count-1)
+			if(logoIndex == AppName.Count-1)
 			{
 				isImage = true;
 			}
