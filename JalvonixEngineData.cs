@@ -1920,8 +1920,8 @@ public class JalvonixEngineData : MonoBehaviour
             installationDate = DateTime.FromBinary(dateBinary);
         }
         currentDate = DateTime.Now;
-        TimeSpan isShowTime = currentDate.Subtract(installationDate);
-        caldays = isShowTime.Days.ToString();
+        TimeSpan sinceInstall = currentDate.Subtract(installationDate);
+        caldays = sinceInstall.Days.ToString();
         if (dayValue == "NA" || dayValue == string.Empty || dayValue == null)
         {
             showFullAds = 0;
