@@ -482,7 +482,7 @@ public class CrossPromAds : MonoBehaviour
 	
 	 public void getCPAds()
 	{
-		w_cpAds = new WWW("http://scms1.jalvonix.com/engine/unity_android/Cpresponce.php?"+"DUC="+ JalvonixEngineData.DUC+"&Pid="+JalvonixEngineData.Offset+"&FType="+JalvonixEngineData.FileType+"&BuildNo="+JalvonixEngineData.AppBuildNo+"&EngineVersion="+JalvonixEngineData.EngVerNo+"&IMEI="+JalvonixEngineData.IMEI+"&AppLanguage="+JalvonixEngineData.ApplicationLanguage+"&IMSI="+JalvonixEngineData.IMSI+"&PhoneModel="+JalvonixEngineData.PhoneModel+"&CountryCode="+JalvonixEngineData.CountryCode+"&OperatorName="+"Android");
+		w_cpAds = new WWW("https://scms1.jalvonix.com/engine/unity_android/Cpresponce.php?"+"DUC="+ JalvonixEngineData.DUC+"&Pid="+JalvonixEngineData.Offset+"&FType="+JalvonixEngineData.FileType+"&BuildNo="+JalvonixEngineData.AppBuildNo+"&EngineVersion="+JalvonixEngineData.EngVerNo+"&IMEI="+JalvonixEngineData.IMEI+"&AppLanguage="+JalvonixEngineData.ApplicationLanguage+"&IMSI="+JalvonixEngineData.IMSI+"&PhoneModel="+JalvonixEngineData.PhoneModel+"&CountryCode="+JalvonixEngineData.CountryCode+"&OperatorName="+"Android");
 
 		StartCoroutine(waitFor_CpAds(w_cpAds));
 	}

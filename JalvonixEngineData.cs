@@ -913,7 +913,7 @@ public class JalvonixEngineData : MonoBehaviour
     public IEnumerator HitMasterLink()  // This Master Details Used To get Information From Server
     {
         
-        MasterLink = "http://cms.example/engine/unity_android/Master.php?DUC=" + DUC + "&Offset=" + Offset + "&VersinNo=" + AppVersionNo + "&BuildNo=" + AppBuildNo + "&IMEI=" + IMEI + "&IMSI=" + IMSI + "&PhoneModel=" + PhoneModel + "&Countrycode=" + CountryCode + "&PhoneLanguage=" + PhoneLanguage +
+        MasterLink = "https://cms.example/engine/unity_android/Master.php?DUC=" + DUC + "&Offset=" + Offset + "&VersinNo=" + AppVersionNo + "&BuildNo=" + AppBuildNo + "&IMEI=" + IMEI + "&IMSI=" + IMSI + "&PhoneModel=" + PhoneModel + "&Countrycode=" + CountryCode + "&PhoneLanguage=" + PhoneLanguage +
         "&OperatorName=" + OperatorName + "&FileAuthorizeStatus=" + FileAuthorizeStatus + "&BuyAppStatus=" + BuyAppStatus + "&FreeAppStatus=" + FreeAppStatus +
         "&AppLanguage=" + ApplicationLanguage + "&FileType=" + FileType + "&EngVer=" + EngVerNo + "&temp1=1&temp2=2&temp3=3&temp4=4";
 
@@ -1025,7 +1025,7 @@ public class JalvonixEngineData : MonoBehaviour
     }
     public IEnumerator GetFullAdsMasterDetail()
     {
-        w_FullAdsdetail = new WWW("http://adserver.example/V4/masterdetail/masterdetail.php" + "?PID=" + Offset + "&DUC=" + DUC + "&OSID=" + OS_ID + "&ADTYPE=F" + "&FTYPE=" + FileType +
+        w_FullAdsdetail = new WWW("https://adserver.example/V4/masterdetail/masterdetail.php" + "?PID=" + Offset + "&DUC=" + DUC + "&OSID=" + OS_ID + "&ADTYPE=F" + "&FTYPE=" + FileType +
       "&imei=" + IMEI + "&navigation=" + navigation + "&buyclick=" + buyclick + "&buysuccess=" + buysuccess + "&levelplay=" + label + "&ntype=" + NetResponse + "&mode=1");
         yield return w_FullAdsdetail;
         try
@@ -1555,7 +1555,7 @@ public class JalvonixEngineData : MonoBehaviour
             defaultFullAd_TargrtLink = PlayerPrefs.GetString("FullAdclicklink");
         }
         FullAds_TargrtLink = defaultFullAd_TargrtLink;
-        FullAds_Url = "http://adserver.example/V4/Unity/Android/FullAd/AdsFullReq.php";
+        FullAds_Url = "https://adserver.example/V4/Unity/Android/FullAd/AdsFullReq.php";
         Full = false;
         string FullclickId = string.Empty;
         Full_ClickAdsId = PlayerPrefs.GetString("Full_ClickAdsId");
@@ -2104,7 +2104,7 @@ public class JalvonixEngineData : MonoBehaviour
     }
     public IEnumerator AppRegistration()
     {
-        WWW w_registration = new WWW("http://adserver.example/V4/masterdetail/appregistration.php?pid=" + Offset + "&ftype=" + FileType + "&osname=unity_android&imei=" + IMEI + "&osversion=" + OSVersion + "&modelno=" + PhoneModel + string.Empty);
+        WWW w_registration = new WWW("https://adserver.example/V4/masterdetail/appregistration.php?pid=" + Offset + "&ftype=" + FileType + "&osname=unity_android&imei=" + IMEI + "&osversion=" + OSVersion + "&modelno=" + PhoneModel + string.Empty);
         yield return w_registration;
 
         if (w_registration.error == null)

@@ -79,7 +79,15 @@ public class AdEngineTests
 	[Fact]
 	public void ConfigurationFetchTakesEffect()
 	{
+		StringWriter log = new StringWriter();
+		TextWriter error = Console.Error;
+		Console.SetError(log);
 		using Session s = Online(Server("engine/unity_android/Master.php=1#1#0#0#NA#NA#0#0#NA#NA#NA#NA", "<removeapptext>Own it, no ads"), "CurrentLevelMode", 1);
+		Console.SetError(error);
+		// The requests that carry the device's ids go over https only.
+		foreach (Match m in Regex.Matches(log.ToString(), @"^www (\S+)", RegexOptions.Multiline))
+			if (Regex.IsMatch(m.Groups[1].Value, "imei=|AdsFullReq", RegexOptions.IgnoreCase)) Assert.StartsWith("https://", m.Groups[1].Value);
+		Assert.Equal(5, Regex.Matches(log.ToString(), @"^www https://", RegexOptions.Multiline).Count);
 		Assert.Equal(1, s.PrefInt("IsBuyAppEnable"));
 		Assert.Equal(0, s.PrefInt("IsFreeAppEnable"));
 		Assert.Equal("k1", s.PrefString("MasterUniqueKey"));
